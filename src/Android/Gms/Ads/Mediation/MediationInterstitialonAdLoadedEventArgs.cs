@@ -1,0 +1,19 @@
+/*
+ * Holds the adapter of a loaded mediated interstitial ad, set once in the constructor and read
+ * through Adapter.
+ */
+using System;
+using Java.Interop;
+using Android.Runtime;
+
+namespace Android.Gms.Ads.Mediation {
+
+	public class MediationInterstitialonAdLoadedEventArgs : EventArgs {
+		public MediationInterstitialonAdLoadedEventArgs (IMediationInterstitialAdapter adapter)
+		{
+			this.adapter = adapter;
+		}
+		private IMediationInterstitialAdapter adapter;
+		public  IMediationInterstitialAdapter Adapter { get { return this.adapter; } }
+	}
+}

@@ -1,0 +1,19 @@
+/*
+ * Event data for an opened mediated interstitial ad, carrying the adapter that reported it as a
+ * value fixed at construction.
+ */
+using System;
+using Java.Interop;
+using Android.Runtime;
+
+namespace Android.Gms.Ads.Mediation {
+
+	public class MediationInterstitialononAdOpenedEventArgs : EventArgs {
+		public MediationInterstitialononAdOpenedEventArgs (IMediationInterstitialAdapter adapter)
+		{
+			this.adapter = adapter;
+		}
+		private IMediationInterstitialAdapter adapter;
+		public  IMediationInterstitialAdapter Adapter { get { return this.adapter; } }
+	}
+}
