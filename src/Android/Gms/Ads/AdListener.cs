@@ -146,6 +146,22 @@ namespace Android.Gms.Ads
 		#pragma warning restore 0169
 
 		static IntPtr id_onAdFailedToLoad_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdListener']/method[@name='onAdFailedToLoad' and count(parameter)=1 and parameter[1][@type='int']]"
+		[global::Android.Runtime.Register ("onAdFailedToLoad", "(I)V", "GetOnAdFailedToLoad_IHandler")]
+		public virtual unsafe void OnAdFailedToLoad (int errorCode)
+		{
+			if (id_onAdFailedToLoad_I == IntPtr.Zero)
+				id_onAdFailedToLoad_I = JNIEnv.GetMethodID (class_ref, "onAdFailedToLoad", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (errorCode);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onAdFailedToLoad_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAdFailedToLoad", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onAdLeftApplication;
 		#pragma warning disable 0169

@@ -125,6 +125,13 @@ namespace Android.Gms.Ads {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdView']/method[@name='setInAppPurchaseListener' and count(parameter)=1 and parameter[1][@type='com.google.android.gms.ads.purchase.InAppPurchaseListener']]"
+			[Register ("setInAppPurchaseListener", "(Lcom/google/android/gms/ads/purchase/InAppPurchaseListener;)V", "GetSetInAppPurchaseListener_Lcom_google_android_gms_ads_purchase_InAppPurchaseListener_Handler")]
+			set {
+				if (id_setInAppPurchaseListener_Lcom_google_android_gms_ads_purchase_InAppPurchaseListener_ == IntPtr.Zero)
+					id_setInAppPurchaseListener_Lcom_google_android_gms_ads_purchase_InAppPurchaseListener_ = JNIEnv.GetMethodID (class_ref, "setInAppPurchaseListener", "(Lcom/google/android/gms/ads/purchase/InAppPurchaseListener;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setInAppPurchaseListener_Lcom_google_android_gms_ads_purchase_InAppPurchaseListener_, new JValue (value));
+			}
 		}
 
 		static IntPtr id_setInAppPurchaseListener_Lcom_google_android_gms_ads_purchase_InAppPurchaseListener_;

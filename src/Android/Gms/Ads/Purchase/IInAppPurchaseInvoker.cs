@@ -113,6 +113,12 @@ namespace Android.Gms.Ads.Purchase {
 #pragma warning restore 0169
 
 		IntPtr id_recordPlayBillingResolution_I;
+		public void RecordPlayBillingResolution (int billingResponseCode)
+		{
+			if (id_recordPlayBillingResolution_I == IntPtr.Zero)
+				id_recordPlayBillingResolution_I = JNIEnv.GetMethodID (class_ref, "recordPlayBillingResolution", "(I)V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_recordPlayBillingResolution_I, new JValue (billingResponseCode));
+		}
 
 		static Delegate cb_recordResolution_I;
 		#pragma warning disable 0169

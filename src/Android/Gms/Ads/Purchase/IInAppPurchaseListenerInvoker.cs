@@ -82,5 +82,11 @@ namespace Android.Gms.Ads.Purchase {
 #pragma warning restore 0169
 
 		IntPtr id_onInAppPurchaseRequested_Lcom_google_android_gms_ads_purchase_InAppPurchase_;
+		public unsafe void OnInAppPurchaseRequested (global::Android.Gms.Ads.Purchase.IInAppPurchase inAppPurchase)
+		{
+			if (id_onInAppPurchaseRequested_Lcom_google_android_gms_ads_purchase_InAppPurchase_ == IntPtr.Zero)
+				id_onInAppPurchaseRequested_Lcom_google_android_gms_ads_purchase_InAppPurchase_ = JNIEnv.GetMethodID (class_ref, "onInAppPurchaseRequested", "(Lcom/google/android/gms/ads/purchase/InAppPurchase;)V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInAppPurchaseRequested_Lcom_google_android_gms_ads_purchase_InAppPurchase_, new JValue (inAppPurchase));
+		}
 	}
 }

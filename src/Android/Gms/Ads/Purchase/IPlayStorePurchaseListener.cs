@@ -82,6 +82,17 @@ namespace Android.Gms.Ads.Purchase
 
 		static Delegate cb_isValidPurchase_Ljava_lang_String_;
 		IntPtr id_isValidPurchase_Ljava_lang_String_;
+		public unsafe bool IsValidPurchase (string productId)
+		{
+			if (id_isValidPurchase_Ljava_lang_String_ == IntPtr.Zero)
+				id_isValidPurchase_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isValidPurchase", "(Ljava/lang/String;)Z");
+			IntPtr native_productId = JNIEnv.NewString (productId);
+			try {
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isValidPurchase_Ljava_lang_String_, new JValue (native_productId));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_productId);
+			}
+		}
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the JNI-callable delegate on first request and caches it in the static field, so
@@ -110,6 +121,12 @@ namespace Android.Gms.Ads.Purchase
 
 		static Delegate cb_onInAppPurchaseFinished_Lcom_google_android_gms_ads_purchase_InAppPurchaseResult_;
 		IntPtr id_onInAppPurchaseFinished_Lcom_google_android_gms_ads_purchase_InAppPurchaseResult_;
+		public unsafe void OnInAppPurchaseFinished (global::Android.Gms.Ads.Purchase.IInAppPurchaseResult result)
+		{
+			if (id_onInAppPurchaseFinished_Lcom_google_android_gms_ads_purchase_InAppPurchaseResult_ == IntPtr.Zero)
+				id_onInAppPurchaseFinished_Lcom_google_android_gms_ads_purchase_InAppPurchaseResult_ = JNIEnv.GetMethodID (class_ref, "onInAppPurchaseFinished", "(Lcom/google/android/gms/ads/purchase/InAppPurchaseResult;)V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInAppPurchaseFinished_Lcom_google_android_gms_ads_purchase_InAppPurchaseResult_, new JValue (result));
+		}
 #pragma warning disable 0169
 		static Delegate GetOnInAppPurchaseFinished_Lcom_google_android_gms_ads_purchase_InAppPurchaseResult_Handler ()
 		{

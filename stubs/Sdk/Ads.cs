@@ -1,0 +1,93 @@
+/*
+ * Stand-in for the ads SDK's Java side of com/google/android/gms/ads (AdRequest and its Builder,
+ * AdSize, AdView, AdListener, MobileAds$Settings, AdActivity): plain objects that keep what they
+ * are given and compute their answers from it. A load fails with ERROR_CODE_INVALID_REQUEST (1)
+ * when the view has no ad unit id and succeeds otherwise; no ad is served and no server reached.
+ */
+using System.Collections.Generic;
+using Stubs.Vm;
+
+namespace Stubs.Sdk
+{
+	public sealed class AdRequestJ : JavaObject {
+		public readonly List<object> Keywords = new List<object> ();
+		public JavaObject Birthday, Location;
+		public string ContentUrl;
+		public int Gender;
+	}
+
+	public sealed class AdSizeJ : JavaObject { public int Width, Height; }
+
+	public sealed class AdViewJ : JavaObject {
+		public string AdUnitId, State = "created";
+		public JavaObject AdSize, AdListener, InAppPurchaseListener;
+	}
+
+	[JavaSide]
+	public static class AdsJavaSide {
+		const string P = "com/google/android/gms/ads/";
+
+		static AdSizeJ Size (int w, int h) => new AdSizeJ { Width = w, Height = h, Class = JavaVM.FindClass (P + "AdSize") };
+
+		static void Define ()
+		{
+			JavaVM.Define (P + "AdListener").Def ("<init>", "()V", (o, a) => null)
+				.Def ("onAdClosed", "()V", (o, a) => null).Def ("onAdFailedToLoad", "(I)V", (o, a) => null)
+				.Def ("onAdLeftApplication", "()V", (o, a) => null).Def ("onAdLoaded", "()V", (o, a) => null)
+				.Def ("onAdOpened", "()V", (o, a) => null);
+
+			JavaVM.Define (P + "AdRequest", "java/lang/Object", () => new AdRequestJ ())
+				.Field ("DEVICE_ID_EMULATOR", "Ljava/lang/String;", () => JavaVM.Str ("B3EEABB8EE11C2BE770B684D95219ECB"))
+				.Def<AdRequestJ> ("getBirthday", "()Ljava/util/Date;", (o, a) => o.Birthday)
+				.Def<AdRequestJ> ("getContentUrl", "()Ljava/lang/String;", (o, a) => JavaVM.Str (o.ContentUrl))
+				.Def<AdRequestJ> ("getGender", "()I", (o, a) => o.Gender)
+				.Def<AdRequestJ> ("getKeywords", "()Ljava/util/Set;", (o, a) => new JavaArray ("java/util/Set", o.Keywords))
+				.Def<AdRequestJ> ("getLocation", "()Landroid/location/Location;", (o, a) => o.Location);
+			JavaVM.Define (P + "AdRequest$Builder", "java/lang/Object", () => new AdRequestJ ())
+				.Def ("<init>", "()V", (o, a) => null)
+				.Def<AdRequestJ> ("build", "()L" + P + "AdRequest;", (o, a) => {
+					var r = new AdRequestJ { Birthday = o.Birthday, Location = o.Location, ContentUrl = o.ContentUrl, Gender = o.Gender, Class = JavaVM.FindClass (P + "AdRequest") };
+					r.Keywords.AddRange (o.Keywords);
+					return r;
+				});
+
+			var size = JavaVM.Define (P + "AdSize", "java/lang/Object", () => new AdSizeJ ())
+				.Set<AdSizeJ> ("<init>", "(II)V", (o, a) => { o.Width = (int) a [0]; o.Height = (int) a [1]; })
+				.Def<AdSizeJ> ("getWidth", "()I", (o, a) => o.Width)
+				.Def<AdSizeJ> ("getHeight", "()I", (o, a) => o.Height)
+				.Def<AdSizeJ> ("isFullWidth", "()Z", (o, a) => o.Width == -1)
+				.Def<AdSizeJ> ("isAutoHeight", "()Z", (o, a) => o.Height == -2);
+			foreach (var (name, w, h) in new [] { ("BANNER", 320, 50), ("FULL_BANNER", 468, 60), ("LARGE_BANNER", 320, 100), ("LEADERBOARD", 728, 90),
+					("MEDIUM_RECTANGLE", 300, 250), ("SMART_BANNER", -1, -2), ("WIDE_SKYSCRAPER", 160, 600) })
+				size.Field (name, "L" + P + "AdSize;", () => Size (w, h));
+
+			JavaVM.Define ("android/view/View");
+			JavaVM.Define ("android/view/ViewGroup", "android/view/View");
+			JavaVM.Define (P + "AdView", "android/view/ViewGroup", () => new AdViewJ ())
+				.Def ("<init>", "(Landroid/content/Context;)V", (o, a) => null)
+				.Def<AdViewJ> ("getAdListener", "()L" + P + "AdListener;", (o, a) => o.AdListener)
+				.Set<AdViewJ> ("setAdListener", "(L" + P + "AdListener;)V", (o, a) => o.AdListener = (JavaObject) a [0])
+				.Def<AdViewJ> ("getAdSize", "()L" + P + "AdSize;", (o, a) => o.AdSize)
+				.Set<AdViewJ> ("setAdSize", "(L" + P + "AdSize;)V", (o, a) => o.AdSize = (JavaObject) a [0])
+				.Def<AdViewJ> ("getAdUnitId", "()Ljava/lang/String;", (o, a) => JavaVM.Str (o.AdUnitId))
+				.Set<AdViewJ> ("setAdUnitId", "(Ljava/lang/String;)V", (o, a) => o.AdUnitId = JavaVM.Str (a [0]))
+				.Def<AdViewJ> ("getInAppPurchaseListener", "()L" + P + "purchase/InAppPurchaseListener;", (o, a) => o.InAppPurchaseListener)
+				.Set<AdViewJ> ("setInAppPurchaseListener", "(L" + P + "purchase/InAppPurchaseListener;)V", (o, a) => o.InAppPurchaseListener = (JavaObject) a [0])
+				.Def<AdViewJ> ("getMediationAdapterClassName", "()Ljava/lang/String;", (o, a) => null)
+				.Set<AdViewJ> ("loadAd", "(L" + P + "AdRequest;)V", (o, a) => {
+					if (o.AdListener == null)
+						return;
+					if (string.IsNullOrEmpty (o.AdUnitId))
+						JavaVM.Call (o.AdListener, "onAdFailedToLoad", "(I)V", 1);
+					else
+						JavaVM.Call (o.AdListener, "onAdLoaded", "()V");
+				})
+				.Set<AdViewJ> ("pause", "()V", (o, a) => o.State = "paused")
+				.Set<AdViewJ> ("resume", "()V", (o, a) => o.State = "resumed")
+				.Set<AdViewJ> ("destroy", "()V", (o, a) => o.State = "destroyed");
+
+			JavaVM.Define ("android/content/Context");
+			JavaVM.Define ("android/app/Activity", "android/content/Context").Def ("<init>", "()V", (o, a) => null);
+		}
+	}
+}

@@ -1,0 +1,79 @@
+using System;
+using Android.Gms.Ads;
+using Android.Gms.Ads.Purchase;
+using Stubs.Sdk;
+using Stubs.Vm;
+using Xunit;
+
+public class AdsTests
+{
+	class RecordingListener : AdListener
+	{
+		public string Seen = "";
+		public override void OnAdLoaded () => Seen += "loaded;";
+		public override void OnAdFailedToLoad (int errorCode) => Seen += "failed:" + errorCode + ";";
+	}
+
+	// The host's part: the Java ad view as a layout would make it.
+	static AdView NewAdView (string unitId)
+	{
+		var view = (AdViewJ) JavaVM.New ("com/google/android/gms/ads/AdView", "(Landroid/content/Context;)V", JavaVM.Of (new Android.App.Activity ()));
+		view.AdUnitId = unitId;
+		view.AdSize = JavaVM.Of (AdSize.Banner);
+		return JavaVM.Managed<AdView> (view);
+	}
+
+	[Fact]
+	public void AdSizesGiveTheirFigures ()
+	{
+		Assert.Equal (new [] { 320, 50 }, new [] { AdSize.Banner.Width, AdSize.Banner.Height });
+		Assert.True (AdSize.SmartBanner.IsFullWidth);
+		Assert.False (AdSize.MediumRectangle.IsAutoHeight);
+	}
+
+	[Fact]
+	public void AdRequestBuiltReadsBack ()
+	{
+		var request = new AdRequest.Builder ().Build ();
+		Assert.Equal (AdRequest.GenderUnknown, request.Gender);
+		Assert.Empty (request.Keywords);
+		Assert.Null (request.Birthday);
+	}
+
+	[Fact]
+	public void DotNetListenerReceivesLoadedAndFailedCode ()
+	{
+		var listener = new RecordingListener ();
+		foreach (var unitId in new [] { "ca-app-pub-1/2", "" }) {
+			var view = (AdViewJ) JavaVM.Of (NewAdView (unitId));
+			JavaVM.Call (view, "setAdListener", "(Lcom/google/android/gms/ads/AdListener;)V", JavaVM.Of (listener));
+			JavaVM.Call (view, "loadAd", "(Lcom/google/android/gms/ads/AdRequest;)V", JavaVM.Of (new AdRequest.Builder ().Build ()));
+		}
+		Assert.Equal ("loaded;failed:1;", listener.Seen);
+	}
+
+	[Fact]
+	public void BannerViewPropertiesAndLifecycleReachTheSdk ()
+	{
+		var view = NewAdView ("ca-app-pub-1/2");
+		Assert.Equal ("ca-app-pub-1/2", view.AdUnitId);
+		Assert.Equal (320, view.AdSize.Width);
+		view.Pause ();
+		Assert.Equal ("paused", ((AdViewJ) JavaVM.Of (view)).State);
+		view.Resume ();
+		Assert.Equal ("resumed", ((AdViewJ) JavaVM.Of (view)).State);
+		view.Destroy ();
+		Assert.Equal ("destroyed", ((AdViewJ) JavaVM.Of (view)).State);
+	}
+
+	[Fact]
+	public void InAppPurchaseHandlerInstallsAndClearsTheJavaListener ()
+	{
+		var view = NewAdView ("ca-app-pub-1/2");
+		EventHandler<InAppPurchaseEventArgs> handler = (s, e) => { };
+		view.InAppPurchase += handler;
+		Assert.NotNull (((AdViewJ) JavaVM.Of (view)).InAppPurchaseListener);
+		view.InAppPurchase -= handler;
+		Assert.Null (((AdViewJ) JavaVM.Of (view)).InAppPurchaseListener);
+	}
+}
