@@ -1,10 +1,11 @@
 /*
  * Stand-in for the Android platform classes that the library names (Context, Activity,
- * Application, Intent, Bundle, Location, View, ViewGroup): the called members only,
+ * Application, Intent, Bundle, Location, View, ViewGroup, AttributeSet): the called members only,
  * each a peer of a plain Java class in the in-process VM. The host (a test or the example) makes
  * them where Android would.
  */
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 using Stubs.Vm;
 
@@ -41,7 +42,22 @@ namespace Android.OS
 {
 	[Register ("android/os/Bundle", DoNotGenerateAcw=true)]
 	public sealed class Bundle : Java.Lang.Object {
+		public Bundle () : base (JNIEnv.StartCreateInstance ("android/os/Bundle", "()V"), JniHandleOwnership.TransferLocalRef) { }
 		internal Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		Dictionary<string, object> Map => ((BundleJavaSide.Map) JavaVM.Deref (Handle)).Values;
+		public void PutString (string key, string value) => Map [key] = value;
+		public string GetString (string key) => Map.TryGetValue (key, out var v) ? v as string : null;
+	}
+
+	[JavaSide]
+	static class BundleJavaSide {
+		internal sealed class Map : JavaObject { public readonly Dictionary<string, object> Values = new Dictionary<string, object> (); }
+
+		static void Define ()
+		{
+			JavaVM.Define ("android/os/Bundle", "java/lang/Object", () => new Map ());
+		}
 	}
 }
 
@@ -49,8 +65,33 @@ namespace Android.Locations
 {
 	[Register ("android/location/Location", DoNotGenerateAcw=true)]
 	public class Location : Java.Lang.Object {
+		public Location (string provider) : base (JNIEnv.StartCreateInstance ("android/location/Location", "()V"), JniHandleOwnership.TransferLocalRef)
+		{
+			Provider = provider;
+		}
 		protected Location (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		LocationJavaSide.Fix Fix => (LocationJavaSide.Fix) JavaVM.Deref (Handle);
+		public string Provider { get => Fix.Provider; set => Fix.Provider = value; }
+		public double Latitude { get => Fix.Latitude; set => Fix.Latitude = value; }
+		public double Longitude { get => Fix.Longitude; set => Fix.Longitude = value; }
 	}
+
+	[JavaSide]
+	static class LocationJavaSide {
+		internal sealed class Fix : JavaObject { public string Provider; public double Latitude, Longitude; }
+
+		static void Define ()
+		{
+			JavaVM.Define ("android/location/Location", "java/lang/Object", () => new Fix ());
+		}
+	}
+}
+
+namespace Android.Util
+{
+	[Register ("android/util/AttributeSet", "", "")]
+	public interface IAttributeSet : IJavaObject { }
 }
 
 namespace Android.Views

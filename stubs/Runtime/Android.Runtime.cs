@@ -1,6 +1,6 @@
 /*
  * Stand-in for the Android runtime's Android.Runtime namespace (JNIEnv, JValue, RegisterAttribute,
- * JNINativeWrapper, JavaSet): the called members only, working against the in-process
+ * JNINativeWrapper, JavaList, JavaSet): the called members only, working against the in-process
  * VM in JavaVM.cs instead of a device's Java VM.
  */
 using System;
@@ -47,6 +47,9 @@ namespace Android.Runtime
 
 		public JValue (bool value) : this () { z = value; }
 		public JValue (int value) : this () { i = value; }
+		public JValue (long value) : this () { j = value; }
+		public JValue (float value) : this () { f = value; }
+		public JValue (double value) : this () { d = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 
@@ -95,6 +98,7 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => MemberIdOf (kls, name + signature, name, signature);
+		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => MemberIdOf (kls, "static:" + name + signature, name, signature);
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => MemberIdOf (kls, "field:" + name + signature, name, signature);
 
 		static object[] Args (string signature, JValue* parms)
@@ -138,6 +142,12 @@ namespace Android.Runtime
 			return JavaVM.CallJava (JavaVM.Deref (jobject), ClassOf (jclass), m.Name, m.Signature, args);
 		}
 
+		static object Static (IntPtr jclass, IntPtr jmethod, object[] args)
+		{
+			var m = Id (jmethod);
+			return JavaVM.CallStatic (ClassOf (jclass), m.Name, m.Signature, args);
+		}
+
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Virtual (jobject, jmethod, new object [0]);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Virtual (jobject, jmethod, Args (Id (jmethod).Signature, parms));
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Virtual (jobject, jmethod, Args (Id (jmethod).Signature, parms));
@@ -156,8 +166,14 @@ namespace Android.Runtime
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Nonvirtual (jobject, jclass, jmethod, Args (Id (jmethod).Signature, parms));
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool) Nonvirtual (jobject, jclass, jmethod, new object [0]);
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) Nonvirtual (jobject, jclass, jmethod, Args (Id (jmethod).Signature, parms));
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Convert.ToInt32 (Nonvirtual (jobject, jclass, jmethod, new object [0]));
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.NewRef (Nonvirtual (jobject, jclass, jmethod, new object [0]));
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.NewRef (Nonvirtual (jobject, jclass, jmethod, Args (Id (jmethod).Signature, parms)));
+
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => Static (jclass, jmethod, new object [0]);
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Static (jclass, jmethod, Args (Id (jmethod).Signature, parms));
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => JavaVM.NewRef (Static (jclass, jmethod, new object [0]));
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.NewRef (Static (jclass, jmethod, Args (Id (jmethod).Signature, parms)));
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID)
 		{
@@ -220,6 +236,19 @@ namespace Android.Runtime
 			return s;
 		}
 
+		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
+		{
+			if (array_ptr == IntPtr.Zero)
+				return null;
+			var items = ((JavaArray) JavaVM.Deref (array_ptr)).Items;
+			var result = Array.CreateInstance (element_type, items.Count);
+			for (int k = 0; k < items.Count; k++)
+				result.SetValue (FromJava (items [k], element_type), k);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				DeleteLocalRef (array_ptr);
+			return result;
+		}
+
 		/// <summary>A Java value as a managed one: strings as strings, objects through their peers.</summary>
 		internal static object FromJava (object value, Type type)
 		{
@@ -239,6 +268,24 @@ namespace Android.Runtime
 			if (value is IJavaObject o)
 				return JavaVM.Of (o);
 			return value;
+		}
+	}
+
+	/// <summary>A java.util.List handed across as a managed list of its elements.</summary>
+	public static class JavaList<T> {
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			var items = ((JavaArray) JavaVM.Deref (handle)).Items.Select (i => (T) JNIEnv.FromJava (i, typeof (T))).ToList ();
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JNIEnv.DeleteLocalRef (handle);
+			return items;
+		}
+
+		public static IntPtr ToLocalJniHandle (IList<T> items)
+		{
+			return items == null ? IntPtr.Zero : JavaVM.NewRef (new JavaArray ("java/util/List", items.Select (i => JNIEnv.ToJava (i))));
 		}
 	}
 

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the Android runtime's Java.Lang, Java.Util and Java.Interop types that the
- * library names (Object, Class, Enum, the VM's error types, Date,
+ * library names (Object, Class, Enum, ICharSequence, String, Integer, the VM's error types, Date,
  * EventHelper): the called members only, backed by the in-process VM in JavaVM.cs.
  */
 using System;
@@ -90,11 +90,37 @@ namespace Java.Lang
 	public sealed class Class : Object {
 		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
+		/// <summary>The Java class of a managed type, as an adapter hands it to the SDK.</summary>
+		public static Class FromType (Type type) => JavaVM.Managed<Class> (JavaVM.ClassFor (type));
+
+		public string Name => ((JavaClass) JavaVM.Deref (Handle)).Name.Replace ('/', '.');
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw=true)]
 	public abstract class Enum : Object {
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+	public interface ICharSequence : IJavaObject {
+	}
+
+	[Register ("java/lang/CharSequence", DoNotGenerateAcw=true)]
+	internal sealed class ICharSequenceInvoker : Object, ICharSequence {
+		public ICharSequenceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/String", DoNotGenerateAcw=true)]
+	public sealed class String : Object, ICharSequence {
+		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { }
+		internal String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
+	public sealed class Integer : Object {
+		public Integer (int value) : base (JavaVM.NewRef (JavaVM.New ("java/lang/Integer", "(I)V", value)), JniHandleOwnership.TransferLocalRef) { }
+		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public int IntValue () => (int) JavaVM.Call (JavaVM.Deref (Handle), "intValue", "()I");
 	}
 
 	public class Throwable : System.Exception {
@@ -108,10 +134,20 @@ namespace Java.Lang
 
 	[JavaSide]
 	static class LangJavaSide {
+		sealed class Boxed : JavaObject { public object Value; public override string ToString () => Value?.ToString (); }
+
 		static void Define ()
 		{
+			JavaVM.Define ("java/lang/Integer", "java/lang/Object", () => new Boxed ())
+				.Set<Boxed> ("<init>", "(I)V", (o, a) => o.Value = a [0])
+				.Def<Boxed> ("intValue", "()I", (o, a) => o.Value);
+			JavaVM.Define ("java/util/Date", "java/lang/Object", () => new Boxed ())
+				.Set<Boxed> ("<init>", "(J)V", (o, a) => o.Value = a [0])
+				.Def<Boxed> ("getTime", "()J", (o, a) => o.Value);
 			JavaVM.Define ("java/util/Collection", null);
+			JavaVM.Define ("java/util/List", "java/lang/Object", null, "java/util/Collection");
 			JavaVM.Define ("java/util/Set", "java/lang/Object", null, "java/util/Collection");
+			JavaVM.Define ("[Ljava/lang/Object;");
 		}
 	}
 }
@@ -120,7 +156,9 @@ namespace Java.Util
 {
 	[Register ("java/util/Date", DoNotGenerateAcw=true)]
 	public class Date : Java.Lang.Object {
+		public Date (long milliseconds) : base (JavaVM.NewRef (JavaVM.New ("java/util/Date", "(J)V", milliseconds)), JniHandleOwnership.TransferLocalRef) { }
 		protected Date (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public long Time => (long) JavaVM.Call (JavaVM.Deref (Handle), "getTime", "()J");
 	}
 }
 

@@ -40,6 +40,7 @@ namespace Stubs.Vm
 	public sealed class JavaMember {
 		public JavaClass Owner;
 		public string Name, Signature;
+		public bool IsStatic;
 		public JavaBody Body;
 		public Func<object> FieldValue;
 		object field_cache;
@@ -77,9 +78,15 @@ namespace Stubs.Vm
 			return Def (name, sig, (o, a) => { body ((T) o, a); return null; });
 		}
 
+		public JavaClass Static (string name, string sig, Func<object[], object> body)
+		{
+			Members ["static:" + name + sig] = new JavaMember { Owner = this, Name = name, Signature = sig, IsStatic = true, Body = (o, a) => body (a) };
+			return this;
+		}
+
 		public JavaClass Field (string name, string sig, Func<object> value)
 		{
-			Members ["field:" + name + sig] = new JavaMember { Owner = this, Name = name, Signature = sig, FieldValue = value };
+			Members ["field:" + name + sig] = new JavaMember { Owner = this, Name = name, Signature = sig, IsStatic = true, FieldValue = value };
 			return this;
 		}
 
@@ -408,6 +415,12 @@ namespace Stubs.Vm
 			if (m?.Body == null)
 				throw new Java.Lang.AbstractMethodError (start.Name + "." + name + sig);
 			return m.Body (self, args);
+		}
+
+		public static object CallStatic (JavaClass c, string name, string sig, params object[] args)
+		{
+			var m = c.Lookup ("static:" + name + sig) ?? throw new Java.Lang.NoSuchMethodError (c.Name + "." + name + sig);
+			return m.Body (null, args);
 		}
 
 		static object CallManaged (Delegate d, JavaObject self, string sig, object[] args)
