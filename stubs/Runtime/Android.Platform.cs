@@ -1,6 +1,6 @@
 /*
  * Stand-in for the Android platform classes that the library names (Context, Activity,
- * Application, Intent, Bundle, Location, View, ViewGroup, AttributeSet): the called members only,
+ * Application, Intent, Bundle, Location, View, ViewGroup, AttributeSet, FrameLayout, Drawable): the called members only,
  * each a peer of a plain Java class in the in-process VM. The host (a test or the example) makes
  * them where Android would.
  */
@@ -105,4 +105,26 @@ namespace Android.Views
 	public abstract class ViewGroup : View {
 		protected ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+}
+
+namespace Android.Widget
+{
+	[Register ("android/widget/FrameLayout", DoNotGenerateAcw=true)]
+	public class FrameLayout : Android.Views.ViewGroup {
+		protected FrameLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Graphics.Drawables
+{
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw=true)]
+	public abstract class Drawable : Java.Lang.Object {
+		protected Drawable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Media
+{
+	// The code's `using Android.Media;` names this namespace; none of its types is called.
+	static class UsedNamespace { }
 }
