@@ -76,4 +76,17 @@ public class AdsTests
 		view.InAppPurchase -= handler;
 		Assert.Null (((AdViewJ) JavaVM.Of (view)).InAppPurchaseListener);
 	}
+
+	[Fact]
+	public void MobileAdsInitializeHandsItsSettingsToTheSdk ()
+	{
+		var context = new Android.App.Activity ();
+		var settings = new MobileAds.Settings ();
+		MobileAds.Initialize (context, "ca-app-pub-1~2", settings);
+		Assert.Equal ("ca-app-pub-1~2", MobileAdsJ.ApplicationCode);
+		Assert.Same (JavaVM.Of (settings), MobileAdsJ.Settings);
+		Assert.Same (JavaVM.Of (context), MobileAdsJ.Context);
+		Assert.False (settings.IsGoogleAnalyticsEnabled);
+		Assert.Null (settings.TrackingId);
+	}
 }

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the ads SDK's Java side of com/google/android/gms/ads (AdRequest and its Builder,
- * AdSize, AdView, AdListener, MobileAds$Settings, AdActivity): plain objects that keep what they
+ * AdSize, AdView, AdListener, MobileAds and its Settings, MediationAdRequest, AdActivity): plain objects that keep what they
  * are given and compute their answers from it. A load fails with ERROR_CODE_INVALID_REQUEST (1)
  * when the view has no ad unit id and succeeds otherwise; no ad is served and no server reached.
  */
@@ -13,8 +13,17 @@ namespace Stubs.Sdk
 		public readonly List<object> Keywords = new List<object> ();
 		public JavaObject Birthday, Location;
 		public string ContentUrl;
-		public int Gender;
+		public int Gender, ChildDirected = -1;
+		public bool Testing;
 	}
+
+	/// <summary>What the SDK hands a mediation adapter: the app's request seen through MediationAdRequest.</summary>
+	public sealed class MediationAdRequestJ : JavaObject { public AdRequestJ Request; }
+
+	/// <summary>What MobileAds.initialize was last given.</summary>
+	public static class MobileAdsJ { public static string ApplicationCode; public static JavaObject Context, Settings; }
+
+	public sealed class SettingsJ : JavaObject { public bool GoogleAnalyticsEnabled; public string TrackingId; }
 
 	public sealed class AdSizeJ : JavaObject { public int Width, Height; }
 
@@ -46,9 +55,31 @@ namespace Stubs.Sdk
 			JavaVM.Define (P + "AdRequest$Builder", "java/lang/Object", () => new AdRequestJ ())
 				.Def ("<init>", "()V", (o, a) => null)
 				.Def<AdRequestJ> ("build", "()L" + P + "AdRequest;", (o, a) => {
-					var r = new AdRequestJ { Birthday = o.Birthday, Location = o.Location, ContentUrl = o.ContentUrl, Gender = o.Gender, Class = JavaVM.FindClass (P + "AdRequest") };
+					var r = new AdRequestJ { Birthday = o.Birthday, Location = o.Location, ContentUrl = o.ContentUrl, Gender = o.Gender,
+						ChildDirected = o.ChildDirected, Testing = o.Testing, Class = JavaVM.FindClass (P + "AdRequest") };
 					r.Keywords.AddRange (o.Keywords);
 					return r;
+				});
+
+			JavaVM.Define (P + "mediation/MediationAdRequest", null);
+			JavaVM.Define ("stubs/sdk/MediationAdRequestImpl", "java/lang/Object", () => new MediationAdRequestJ (), P + "mediation/MediationAdRequest")
+				.Def<MediationAdRequestJ> ("getBirthday", "()Ljava/util/Date;", (o, a) => o.Request.Birthday)
+				.Def<MediationAdRequestJ> ("getGender", "()I", (o, a) => o.Request.Gender)
+				.Def<MediationAdRequestJ> ("getKeywords", "()Ljava/util/Set;", (o, a) => new JavaArray ("java/util/Set", o.Request.Keywords))
+				.Def<MediationAdRequestJ> ("getLocation", "()Landroid/location/Location;", (o, a) => o.Request.Location)
+				.Def<MediationAdRequestJ> ("isTesting", "()Z", (o, a) => o.Request.Testing)
+				.Def<MediationAdRequestJ> ("taggedForChildDirectedTreatment", "()I", (o, a) => o.Request.ChildDirected);
+
+			JavaVM.Define (P + "MobileAds$Settings", "java/lang/Object", () => new SettingsJ ())
+				.Def ("<init>", "()V", (o, a) => null)
+				.Def<SettingsJ> ("isGoogleAnalyticsEnabled", "()Z", (o, a) => o.GoogleAnalyticsEnabled)
+				.Def<SettingsJ> ("getTrackingId", "()Ljava/lang/String;", (o, a) => JavaVM.Str (o.TrackingId));
+			JavaVM.Define (P + "MobileAds")
+				.Static ("initialize", "(Landroid/content/Context;Ljava/lang/String;L" + P + "MobileAds$Settings;)V", a => {
+					MobileAdsJ.Context = (JavaObject) a [0];
+					MobileAdsJ.ApplicationCode = JavaVM.Str (a [1]);
+					MobileAdsJ.Settings = (JavaObject) a [2];
+					return null;
 				});
 
 			var size = JavaVM.Define (P + "AdSize", "java/lang/Object", () => new AdSizeJ ())
@@ -88,6 +119,7 @@ namespace Stubs.Sdk
 
 			JavaVM.Define ("android/content/Context");
 			JavaVM.Define ("android/app/Activity", "android/content/Context").Def ("<init>", "()V", (o, a) => null);
+			JavaVM.Define (P + "AdActivity", "android/app/Activity");
 		}
 	}
 }

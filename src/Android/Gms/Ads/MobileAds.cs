@@ -122,5 +122,21 @@ namespace Android.Gms.Ads {
 		static IntPtr id_getRewardedVideoAdInstance_Landroid_content_Context_;
 		static IntPtr id_initialize_Landroid_content_Context_Ljava_lang_String_;
 		static IntPtr id_initialize_Landroid_content_Context_Ljava_lang_String_Lcom_google_android_gms_ads_MobileAds_Settings_;
+		[Register ("initialize", "(Landroid/content/Context;Ljava/lang/String;Lcom/google/android/gms/ads/MobileAds$Settings;)V", "")]
+		public static unsafe void Initialize (global::Android.Content.Context context, string applicationCode, global::Android.Gms.Ads.MobileAds.Settings settings)
+		{
+			if (id_initialize_Landroid_content_Context_Ljava_lang_String_Lcom_google_android_gms_ads_MobileAds_Settings_ == IntPtr.Zero)
+				id_initialize_Landroid_content_Context_Ljava_lang_String_Lcom_google_android_gms_ads_MobileAds_Settings_ = JNIEnv.GetStaticMethodID (class_ref, "initialize", "(Landroid/content/Context;Ljava/lang/String;Lcom/google/android/gms/ads/MobileAds$Settings;)V");
+			IntPtr native_applicationCode = JNIEnv.NewString (applicationCode);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (native_applicationCode);
+				__args [2] = new JValue (settings);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_initialize_Landroid_content_Context_Ljava_lang_String_Lcom_google_android_gms_ads_MobileAds_Settings_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_applicationCode);
+			}
+		}
 	}
 }
