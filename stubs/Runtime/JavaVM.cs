@@ -327,7 +327,7 @@ namespace Stubs.Vm
 		{
 			var connector = type.GetCustomAttribute<RegisterAttribute> (false)?.Connector;
 			if (!string.IsNullOrEmpty (connector))
-				return Type.GetType (connector, true);
+				return type.Assembly.GetType (connector) ?? Type.GetType (connector, true);
 			return type.Assembly.GetType (type.FullName + "Invoker");
 		}
 

@@ -138,5 +138,18 @@ namespace Android.Gms.Ads {
 				JNIEnv.DeleteLocalRef (native_applicationCode);
 			}
 		}
+
+		[Register ("getRewardedVideoAdInstance", "(Landroid/content/Context;)Lcom/google/android/gms/ads/reward/RewardedVideoAd;", "")]
+		public static unsafe global::Android.Gms.Ads.Reward.IRewardedVideoAd GetRewardedVideoAdInstance (global::Android.Content.Context context)
+		{
+			if (id_getRewardedVideoAdInstance_Landroid_content_Context_ == IntPtr.Zero)
+				id_getRewardedVideoAdInstance_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "getRewardedVideoAdInstance", "(Landroid/content/Context;)Lcom/google/android/gms/ads/reward/RewardedVideoAd;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Reward.IRewardedVideoAd> (JNIEnv.CallStaticObjectMethod (class_ref, id_getRewardedVideoAdInstance_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	}
 }

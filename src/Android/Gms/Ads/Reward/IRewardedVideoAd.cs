@@ -162,6 +162,13 @@ namespace Android.Gms.Ads.Reward
 				// releases it. No explicit DeleteLocalRef is needed here.
 				return Java.Lang.Object.GetObject<Android.Gms.Ads.Reward.IRewardedVideoAdListener> (JNIEnv.CallObjectMethod  (Handle, id_getRewardedVideoAdListener), JniHandleOwnership.TransferLocalRef);
 			}
+			set {
+				if (id_setRewardedVideoAdListener_Lcom_google_android_gms_ads_reward_RewardedVideoAdListener_ == IntPtr.Zero)
+					id_setRewardedVideoAdListener_Lcom_google_android_gms_ads_reward_RewardedVideoAdListener_ = JNIEnv.GetMethodID (class_ref, "setRewardedVideoAdListener", "(Lcom/google/android/gms/ads/reward/RewardedVideoAdListener;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				JNIEnv.CallVoidMethod  (Handle, id_setRewardedVideoAdListener_Lcom_google_android_gms_ads_reward_RewardedVideoAdListener_, __args);
+			}
 		}
 #pragma warning restore 0169
 
@@ -212,6 +219,15 @@ namespace Android.Gms.Ads.Reward
 				// GetString with TransferLocalRef reads the returned Java string and releases its
 				// local ref in the same step.
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getUserId), JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (id_setUserId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setUserId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUserId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_value);
+				JNIEnv.CallVoidMethod  (Handle, id_setUserId_Ljava_lang_String_, __args);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 #pragma warning restore 0169

@@ -60,6 +60,14 @@ namespace Android.Gms.Ads.Reward {
 		}
 
 		IntPtr id_onRewarded_Lcom_google_android_gms_ads_reward_RewardItem_;
+		public unsafe void OnRewarded (global::Android.Gms.Ads.Reward.IRewardItem reward)
+		{
+			if (id_onRewarded_Lcom_google_android_gms_ads_reward_RewardItem_ == IntPtr.Zero)
+				id_onRewarded_Lcom_google_android_gms_ads_reward_RewardItem_ = JNIEnv.GetMethodID (class_ref, "onRewarded", "(Lcom/google/android/gms/ads/reward/RewardItem;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (reward);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onRewarded_Lcom_google_android_gms_ads_reward_RewardItem_, __args);
+		}
 
 		static Delegate cb_onRewardedVideoAdClosed;
 #pragma warning disable 0169
@@ -100,6 +108,14 @@ namespace Android.Gms.Ads.Reward {
 		}
 
 		IntPtr id_onRewardedVideoAdFailedToLoad_I;
+		public unsafe void OnRewardedVideoAdFailedToLoad (int errorCode)
+		{
+			if (id_onRewardedVideoAdFailedToLoad_I == IntPtr.Zero)
+				id_onRewardedVideoAdFailedToLoad_I = JNIEnv.GetMethodID (class_ref, "onRewardedVideoAdFailedToLoad", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (errorCode);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onRewardedVideoAdFailedToLoad_I, __args);
+		}
 
 		static Delegate cb_onRewardedVideoAdLeftApplication;
 #pragma warning disable 0169
@@ -198,6 +214,96 @@ namespace Android.Gms.Ads.Reward {
 		}
 
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/android/gms/ads/reward/RewardedVideoAdListener");
+	}
+
+	[Register ("com/google/android/gms/ads/reward/RewardItem", DoNotGenerateAcw=true)]
+	internal partial class IRewardItemInvoker : Java.Lang.Object, IRewardItem {
+
+		System.IntPtr class_ref;
+
+		public IRewardItemInvoker (System.IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		public static new IRewardItem GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		{
+			return Java.Lang.Object.GetObject<IRewardItem> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.google.android.gms.ads.reward.RewardItem"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return this.class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IRewardItemInvoker); }
+		}
+
+		static Delegate cb_getAmount;
+		static Delegate GetGetAmountHandler ()
+		{
+			if (cb_getAmount == null)
+				cb_getAmount = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetAmount);
+			return cb_getAmount;
+		}
+
+		static int n_GetAmount (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Ads.Reward.IRewardItem __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Reward.IRewardItem> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			return __this.Amount;
+		}
+
+		IntPtr id_getAmount;
+		public int Amount {
+			get {
+				if (id_getAmount == IntPtr.Zero)
+					id_getAmount = JNIEnv.GetMethodID (class_ref, "getAmount", "()I");
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getAmount);
+			}
+		}
+
+		static Delegate cb_getType;
+		static Delegate GetGetTypeHandler ()
+		{
+			if (cb_getType == null)
+				cb_getType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetType);
+			return cb_getType;
+		}
+
+		static IntPtr n_GetType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Ads.Reward.IRewardItem __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Reward.IRewardItem> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Type);
+		}
+
+		IntPtr id_getType;
+		public string Type {
+			get {
+				if (id_getType == IntPtr.Zero)
+					id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getType), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/android/gms/ads/reward/RewardItem");
 	}
 
 	public class RewardedEventArgs : global::System.EventArgs {
@@ -409,6 +515,21 @@ namespace Android.Gms.Ads.Reward.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_initialize_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Ljava_lang_String_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdListener_Landroid_os_Bundle_Landroid_os_Bundle_;
+		public unsafe void Initialize (global::Android.Content.Context context, global::Android.Gms.Ads.Mediation.IMediationAdRequest mediationAdRequest, string userId, global::Android.Gms.Ads.Reward.Mediation.IMediationRewardedVideoAdListener listener, global::Android.OS.Bundle serverParameters, global::Android.OS.Bundle networkExtras)
+		{
+			if (id_initialize_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Ljava_lang_String_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdListener_Landroid_os_Bundle_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_initialize_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Ljava_lang_String_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdListener_Landroid_os_Bundle_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "initialize", "(Landroid/content/Context;Lcom/google/android/gms/ads/mediation/MediationAdRequest;Ljava/lang/String;Lcom/google/android/gms/ads/reward/mediation/MediationRewardedVideoAdListener;Landroid/os/Bundle;Landroid/os/Bundle;)V");
+			IntPtr native_userId = JNIEnv.NewString (userId);
+			JValue* __args = stackalloc JValue [6];
+			__args [0] = new JValue (context);
+			__args [1] = new JValue (mediationAdRequest);
+			__args [2] = new JValue (native_userId);
+			__args [3] = new JValue (listener);
+			__args [4] = new JValue (serverParameters);
+			__args [5] = new JValue (networkExtras);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_initialize_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Ljava_lang_String_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdListener_Landroid_os_Bundle_Landroid_os_Bundle_, __args);
+			JNIEnv.DeleteLocalRef (native_userId);
+		}
 
 		static Delegate cb_loadAd_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Landroid_os_Bundle_Landroid_os_Bundle_;
 		static Delegate GetLoadAd_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Landroid_os_Bundle_Landroid_os_Bundle_Handler ()
@@ -428,6 +549,16 @@ namespace Android.Gms.Ads.Reward.Mediation {
 		}
 
 		IntPtr id_loadAd_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Landroid_os_Bundle_Landroid_os_Bundle_;
+		public unsafe void LoadAd (global::Android.Gms.Ads.Mediation.IMediationAdRequest mediationAdRequest, global::Android.OS.Bundle serverParameters, global::Android.OS.Bundle networkExtras)
+		{
+			if (id_loadAd_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Landroid_os_Bundle_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_loadAd_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Landroid_os_Bundle_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "loadAd", "(Lcom/google/android/gms/ads/mediation/MediationAdRequest;Landroid/os/Bundle;Landroid/os/Bundle;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (mediationAdRequest);
+			__args [1] = new JValue (serverParameters);
+			__args [2] = new JValue (networkExtras);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loadAd_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Landroid_os_Bundle_Landroid_os_Bundle_, __args);
+		}
 
 		static Delegate cb_showVideo;
 #pragma warning disable 0169

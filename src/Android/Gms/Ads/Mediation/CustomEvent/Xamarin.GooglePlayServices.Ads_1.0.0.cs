@@ -137,6 +137,14 @@ namespace Android.Gms.Ads.Mediation.CustomEvent {
 #pragma warning restore 0169
 
 		IntPtr id_onAdFailedToLoad_I;
+		public unsafe void OnAdFailedToLoad (int errorCode)
+		{
+			if (id_onAdFailedToLoad_I == IntPtr.Zero)
+				id_onAdFailedToLoad_I = JNIEnv.GetMethodID (class_ref, "onAdFailedToLoad", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (errorCode);
+			JNIEnv.CallVoidMethod  (Handle, id_onAdFailedToLoad_I, __args);
+		}
 
 		static Delegate cb_onAdLeftApplication;
 #pragma warning disable 0169
@@ -300,6 +308,14 @@ namespace Android.Gms.Ads.Mediation.CustomEvent {
 #pragma warning restore 0169
 
 		IntPtr id_onAdFailedToLoad_I;
+		public unsafe void OnAdFailedToLoad (int errorCode)
+		{
+			if (id_onAdFailedToLoad_I == IntPtr.Zero)
+				id_onAdFailedToLoad_I = JNIEnv.GetMethodID (class_ref, "onAdFailedToLoad", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (errorCode);
+			JNIEnv.CallVoidMethod  (Handle, id_onAdFailedToLoad_I, __args);
+		}
 
 		static Delegate cb_onAdLeftApplication;
 #pragma warning disable 0169

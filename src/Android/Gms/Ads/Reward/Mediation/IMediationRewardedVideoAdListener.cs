@@ -62,6 +62,15 @@ namespace Android.Gms.Ads.Reward.Mediation {
 		}
 #pragma warning restore 0169
 
+		public unsafe void OnAdClicked (global::Android.Gms.Ads.Reward.Mediation.IMediationRewardedVideoAdAdapter adapter)
+		{
+			if (id_onAdClicked_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ == IntPtr.Zero)
+				id_onAdClicked_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdClicked", "(Lcom/google/android/gms/ads/reward/mediation/MediationRewardedVideoAdAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adapter);
+			JNIEnv.CallVoidMethod (Handle, id_onAdClicked_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_, __args);
+		}
+
 		static Delegate cb_onAdClosed_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_;
 		IntPtr id_onAdClosed_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_;
 #pragma warning disable 0169
@@ -79,6 +88,15 @@ namespace Android.Gms.Ads.Reward.Mediation {
 			__this.OnAdClosed (adapter);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnAdClosed (global::Android.Gms.Ads.Reward.Mediation.IMediationRewardedVideoAdAdapter adapter)
+		{
+			if (id_onAdClosed_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ == IntPtr.Zero)
+				id_onAdClosed_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdClosed", "(Lcom/google/android/gms/ads/reward/mediation/MediationRewardedVideoAdAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adapter);
+			JNIEnv.CallVoidMethod (Handle, id_onAdClosed_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_, __args);
+		}
 
 		static Delegate cb_onAdFailedToLoad_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_I;
 		IntPtr id_onAdFailedToLoad_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_I;
@@ -98,6 +116,16 @@ namespace Android.Gms.Ads.Reward.Mediation {
 		}
 #pragma warning restore 0169
 
+		public unsafe void OnAdFailedToLoad (global::Android.Gms.Ads.Reward.Mediation.IMediationRewardedVideoAdAdapter adapter, int errorCode)
+		{
+			if (id_onAdFailedToLoad_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_I == IntPtr.Zero)
+				id_onAdFailedToLoad_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_I = JNIEnv.GetMethodID (class_ref, "onAdFailedToLoad", "(Lcom/google/android/gms/ads/reward/mediation/MediationRewardedVideoAdAdapter;I)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (adapter);
+			__args [1] = new JValue (errorCode);
+			JNIEnv.CallVoidMethod (Handle, id_onAdFailedToLoad_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_I, __args);
+		}
+
 		static Delegate cb_onAdLeftApplication_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_;
 		IntPtr id_onAdLeftApplication_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_;
 #pragma warning disable 0169
@@ -115,6 +143,15 @@ namespace Android.Gms.Ads.Reward.Mediation {
 			__this.OnAdLeftApplication (adapter);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnAdLeftApplication (global::Android.Gms.Ads.Reward.Mediation.IMediationRewardedVideoAdAdapter adapter)
+		{
+			if (id_onAdLeftApplication_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ == IntPtr.Zero)
+				id_onAdLeftApplication_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdLeftApplication", "(Lcom/google/android/gms/ads/reward/mediation/MediationRewardedVideoAdAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adapter);
+			JNIEnv.CallVoidMethod (Handle, id_onAdLeftApplication_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_, __args);
+		}
 
 		static Delegate cb_onAdLoaded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_;
 		IntPtr id_onAdLoaded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_;
@@ -134,6 +171,15 @@ namespace Android.Gms.Ads.Reward.Mediation {
 		}
 #pragma warning restore 0169
 
+		public unsafe void OnAdLoaded (global::Android.Gms.Ads.Reward.Mediation.IMediationRewardedVideoAdAdapter adapter)
+		{
+			if (id_onAdLoaded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ == IntPtr.Zero)
+				id_onAdLoaded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdLoaded", "(Lcom/google/android/gms/ads/reward/mediation/MediationRewardedVideoAdAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adapter);
+			JNIEnv.CallVoidMethod (Handle, id_onAdLoaded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_, __args);
+		}
+
 		static Delegate cb_onAdOpened_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_;
 		IntPtr id_onAdOpened_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_;
 #pragma warning disable 0169
@@ -151,6 +197,15 @@ namespace Android.Gms.Ads.Reward.Mediation {
 			__this.OnAdOpened (adapter);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnAdOpened (global::Android.Gms.Ads.Reward.Mediation.IMediationRewardedVideoAdAdapter adapter)
+		{
+			if (id_onAdOpened_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ == IntPtr.Zero)
+				id_onAdOpened_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdOpened", "(Lcom/google/android/gms/ads/reward/mediation/MediationRewardedVideoAdAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adapter);
+			JNIEnv.CallVoidMethod (Handle, id_onAdOpened_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_, __args);
+		}
 
 		static Delegate cb_onInitializationFailed_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_I;
 		IntPtr id_onInitializationFailed_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_I;
@@ -170,6 +225,16 @@ namespace Android.Gms.Ads.Reward.Mediation {
 		}
 #pragma warning restore 0169
 
+		public unsafe void OnInitializationFailed (global::Android.Gms.Ads.Reward.Mediation.IMediationRewardedVideoAdAdapter adapter, int errorCode)
+		{
+			if (id_onInitializationFailed_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_I == IntPtr.Zero)
+				id_onInitializationFailed_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_I = JNIEnv.GetMethodID (class_ref, "onInitializationFailed", "(Lcom/google/android/gms/ads/reward/mediation/MediationRewardedVideoAdAdapter;I)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (adapter);
+			__args [1] = new JValue (errorCode);
+			JNIEnv.CallVoidMethod (Handle, id_onInitializationFailed_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_I, __args);
+		}
+
 		static Delegate cb_onInitializationSucceeded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_;
 		IntPtr id_onInitializationSucceeded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_;
 #pragma warning disable 0169
@@ -187,6 +252,15 @@ namespace Android.Gms.Ads.Reward.Mediation {
 			__this.OnInitializationSucceeded (adapter);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnInitializationSucceeded (global::Android.Gms.Ads.Reward.Mediation.IMediationRewardedVideoAdAdapter adapter)
+		{
+			if (id_onInitializationSucceeded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ == IntPtr.Zero)
+				id_onInitializationSucceeded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ = JNIEnv.GetMethodID (class_ref, "onInitializationSucceeded", "(Lcom/google/android/gms/ads/reward/mediation/MediationRewardedVideoAdAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adapter);
+			JNIEnv.CallVoidMethod (Handle, id_onInitializationSucceeded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_, __args);
+		}
 
 		static Delegate cb_onRewarded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_Lcom_google_android_gms_ads_reward_RewardItem_;
 		IntPtr id_onRewarded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_Lcom_google_android_gms_ads_reward_RewardItem_;
@@ -207,6 +281,16 @@ namespace Android.Gms.Ads.Reward.Mediation {
 		}
 #pragma warning restore 0169
 
+		public unsafe void OnRewarded (global::Android.Gms.Ads.Reward.Mediation.IMediationRewardedVideoAdAdapter adapter, global::Android.Gms.Ads.Reward.IRewardItem rewardItem)
+		{
+			if (id_onRewarded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_Lcom_google_android_gms_ads_reward_RewardItem_ == IntPtr.Zero)
+				id_onRewarded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_Lcom_google_android_gms_ads_reward_RewardItem_ = JNIEnv.GetMethodID (class_ref, "onRewarded", "(Lcom/google/android/gms/ads/reward/mediation/MediationRewardedVideoAdAdapter;Lcom/google/android/gms/ads/reward/RewardItem;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (adapter);
+			__args [1] = new JValue (rewardItem);
+			JNIEnv.CallVoidMethod (Handle, id_onRewarded_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_Lcom_google_android_gms_ads_reward_RewardItem_, __args);
+		}
+
 		static Delegate cb_onVideoStarted_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_;
 		IntPtr id_onVideoStarted_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_;
 #pragma warning disable 0169
@@ -224,6 +308,15 @@ namespace Android.Gms.Ads.Reward.Mediation {
 			__this.OnVideoStarted (adapter);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnVideoStarted (global::Android.Gms.Ads.Reward.Mediation.IMediationRewardedVideoAdAdapter adapter)
+		{
+			if (id_onVideoStarted_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ == IntPtr.Zero)
+				id_onVideoStarted_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_ = JNIEnv.GetMethodID (class_ref, "onVideoStarted", "(Lcom/google/android/gms/ads/reward/mediation/MediationRewardedVideoAdAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adapter);
+			JNIEnv.CallVoidMethod (Handle, id_onVideoStarted_Lcom_google_android_gms_ads_reward_mediation_MediationRewardedVideoAdAdapter_, __args);
+		}
 
 	} // class IMediationRewardedVideoAdListenerInvoker
 	/// <summary>
