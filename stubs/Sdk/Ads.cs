@@ -75,6 +75,7 @@ namespace Stubs.Sdk
 				.Def<SettingsJ> ("isGoogleAnalyticsEnabled", "()Z", (o, a) => o.GoogleAnalyticsEnabled)
 				.Def<SettingsJ> ("getTrackingId", "()Ljava/lang/String;", (o, a) => JavaVM.Str (o.TrackingId));
 			JavaVM.Define (P + "MobileAds")
+				.Static ("getRewardedVideoAdInstance", "(Landroid/content/Context;)L" + P + "reward/RewardedVideoAd;", RewardJ.Instance)
 				.Static ("initialize", "(Landroid/content/Context;Ljava/lang/String;L" + P + "MobileAds$Settings;)V", a => {
 					MobileAdsJ.Context = (JavaObject) a [0];
 					MobileAdsJ.ApplicationCode = JavaVM.Str (a [1]);
