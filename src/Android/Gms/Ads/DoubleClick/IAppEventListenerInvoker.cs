@@ -80,5 +80,18 @@ namespace Android.Gms.Ads.DoubleClick {
 		}
 #pragma warning restore 169
 		IntPtr id_onAppEvent_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe void OnAppEvent (string name, string data)
+		{
+			if (id_onAppEvent_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_onAppEvent_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onAppEvent", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_name = JNIEnv.NewString (name);
+			IntPtr native_data = JNIEnv.NewString (data);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_name);
+			__args [1] = new JValue (native_data);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAppEvent_Ljava_lang_String_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_name);
+			JNIEnv.DeleteLocalRef (native_data);
+		}
 	}
 }

@@ -168,6 +168,14 @@ namespace Android.Gms.Ads.DoubleClick {
 #pragma warning restore 0169
 
 		IntPtr id_onAdRendered_Landroid_view_View_;
+		public unsafe void OnAdRendered (Android.Views.View view)
+		{
+			if (id_onAdRendered_Landroid_view_View_ == IntPtr.Zero)
+				id_onAdRendered_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onAdRendered", "(Landroid/view/View;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (view);
+			JNIEnv.CallVoidMethod (Handle, id_onAdRendered_Landroid_view_View_, __args);
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads.doubleclick']/interface[@name='CustomRenderedAd']/method[@name='recordClick' and count(parameter)=0]"
 		static Delegate cb_recordClick;

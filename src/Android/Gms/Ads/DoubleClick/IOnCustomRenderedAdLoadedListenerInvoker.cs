@@ -92,5 +92,13 @@ namespace Android.Gms.Ads.DoubleClick {
 #pragma warning restore 0169
 
 		IntPtr id_onCustomRenderedAdLoaded_Lcom_google_android_gms_ads_doubleclick_CustomRenderedAd_;
+		public unsafe void OnCustomRenderedAdLoaded (Android.Gms.Ads.DoubleClick.ICustomRenderedAd ad)
+		{
+			if (id_onCustomRenderedAdLoaded_Lcom_google_android_gms_ads_doubleclick_CustomRenderedAd_ == IntPtr.Zero)
+				id_onCustomRenderedAdLoaded_Lcom_google_android_gms_ads_doubleclick_CustomRenderedAd_ = JNIEnv.GetMethodID (class_ref, "onCustomRenderedAdLoaded", "(Lcom/google/android/gms/ads/doubleclick/CustomRenderedAd;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (ad);
+			JNIEnv.CallVoidMethod (Handle, id_onCustomRenderedAdLoaded_Lcom_google_android_gms_ads_doubleclick_CustomRenderedAd_, __args);
+		}
 	}
 }
