@@ -7,7 +7,7 @@ namespace Android.Gms.Ads.DoubleClick
 	/// <java-name>
 	/// com/google/android/gms/ads/doubleclick/CustomRenderedAd
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/google/android/gms/ads/doubleclick/CustomRenderedAd", "", "Android.Gms.Ads.DoubleClick.ICustomRenderedAdInvoker, Xamarin.GooglePlayServices.Ads")]
+	[global::Android.Runtime.Register ("com/google/android/gms/ads/doubleclick/CustomRenderedAd", "", "Android.Gms.Ads.DoubleClick.ICustomRenderedAdInvoker")]
 	public interface ICustomRenderedAd : global::Android.Runtime.IJavaObject, global::System.IDisposable {
 
 		string BaseUrl {
