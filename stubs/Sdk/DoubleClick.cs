@@ -43,12 +43,7 @@ namespace Stubs.Sdk
 				.Def<PublisherAdRequestJ> ("getPublisherProvidedId", "()Ljava/lang/String;", (o, a) => JavaVM.Str (o.PublisherProvidedId));
 			JavaVM.Define (P + "PublisherAdRequest$Builder", "java/lang/Object", () => new PublisherAdRequestJ ())
 				.Def ("<init>", "()V", (o, a) => null)
-				.Def<PublisherAdRequestJ> ("build", "()L" + P + "PublisherAdRequest;", (o, a) => {
-					var r = new PublisherAdRequestJ { Birthday = o.Birthday, Location = o.Location, CustomTargeting = o.CustomTargeting, ContentUrl = o.ContentUrl,
-						PublisherProvidedId = o.PublisherProvidedId, Gender = o.Gender, ManualImpressionsEnabled = o.ManualImpressionsEnabled, Class = JavaVM.FindClass (P + "PublisherAdRequest") };
-					r.Keywords.AddRange (o.Keywords);
-					return r;
-				});
+				.Def ("build", "()L" + P + "PublisherAdRequest;", (o, a) => new PublisherAdRequestJ { Class = JavaVM.FindClass (P + "PublisherAdRequest") });
 
 			JavaVM.Define ("stubs/sdk/CustomRenderedAdImpl", "java/lang/Object", () => new CustomRenderedAdJ (), P + "CustomRenderedAd")
 				.Def<CustomRenderedAdJ> ("getBaseUrl", "()Ljava/lang/String;", (o, a) => JavaVM.Str (o.BaseUrl))
