@@ -67,12 +67,21 @@ public class AdsTests
 	}
 
 	[Fact]
-	public void InAppPurchaseHandlerInstallsAndClearsTheJavaListener ()
+	public void InAppPurchaseHandlerReadsTheRequestedProductAndRecordsItsResolution ()
 	{
 		var view = NewAdView ("ca-app-pub-1/2");
-		EventHandler<InAppPurchaseEventArgs> handler = (s, e) => { };
+		object sender = null;
+		string product = null;
+		EventHandler<InAppPurchaseEventArgs> handler = (s, e) => {
+			sender = s;
+			product = e.InAppPurchase.ProductId;
+			e.InAppPurchase.RecordResolution (InAppPurchase.ResolutionSuccess);
+		};
 		view.InAppPurchase += handler;
-		Assert.NotNull (((AdViewJ) JavaVM.Of (view)).InAppPurchaseListener);
+		var purchase = PurchaseJ.Request ((AdViewJ) JavaVM.Of (view), "gems-100");
+		Assert.Same (view, sender);
+		Assert.Equal ("gems-100", product);
+		Assert.Equal (InAppPurchase.ResolutionSuccess, purchase.Resolution);
 		view.InAppPurchase -= handler;
 		Assert.Null (((AdViewJ) JavaVM.Of (view)).InAppPurchaseListener);
 	}

@@ -163,7 +163,8 @@ namespace Stubs.Vm
 			Define ("java/lang/CharSequence", null);
 			Define ("java/lang/String", "java/lang/Object", null, "java/lang/CharSequence")
 				.Def ("toString", "()Ljava/lang/String;", (o, a) => o);
-			foreach (var t in typeof (JavaVM).Assembly.GetTypes ().Where (t => t.GetCustomAttribute<JavaSideAttribute> () != null))
+			// By full name, so that Stubs.Sdk.AdsJavaSide defines the View, Context and Activity that later SDK classes extend.
+			foreach (var t in typeof (JavaVM).Assembly.GetTypes ().Where (t => t.GetCustomAttribute<JavaSideAttribute> () != null).OrderBy (t => t.FullName))
 				t.GetMethod ("Define", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
 		}
 

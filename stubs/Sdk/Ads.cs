@@ -38,6 +38,19 @@ namespace Stubs.Sdk
 
 		static AdSizeJ Size (int w, int h) => new AdSizeJ { Width = w, Height = h, Class = JavaVM.FindClass (P + "AdSize") };
 
+		/// <summary>What the banner view and the search ad view share: ad unit id, size, listener and lifecycle.</summary>
+		internal static JavaClass ViewMembers (JavaClass view) => view
+			.Def ("<init>", "(Landroid/content/Context;)V", (o, a) => null)
+			.Def<AdViewJ> ("getAdListener", "()L" + P + "AdListener;", (o, a) => o.AdListener)
+			.Set<AdViewJ> ("setAdListener", "(L" + P + "AdListener;)V", (o, a) => o.AdListener = (JavaObject) a [0])
+			.Def<AdViewJ> ("getAdSize", "()L" + P + "AdSize;", (o, a) => o.AdSize)
+			.Set<AdViewJ> ("setAdSize", "(L" + P + "AdSize;)V", (o, a) => o.AdSize = (JavaObject) a [0])
+			.Def<AdViewJ> ("getAdUnitId", "()Ljava/lang/String;", (o, a) => JavaVM.Str (o.AdUnitId))
+			.Set<AdViewJ> ("setAdUnitId", "(Ljava/lang/String;)V", (o, a) => o.AdUnitId = JavaVM.Str (a [0]))
+			.Set<AdViewJ> ("pause", "()V", (o, a) => o.State = "paused")
+			.Set<AdViewJ> ("resume", "()V", (o, a) => o.State = "resumed")
+			.Set<AdViewJ> ("destroy", "()V", (o, a) => o.State = "destroyed");
+
 		static void Define ()
 		{
 			JavaVM.Define (P + "AdListener").Def ("<init>", "()V", (o, a) => null)
@@ -95,14 +108,7 @@ namespace Stubs.Sdk
 
 			JavaVM.Define ("android/view/View");
 			JavaVM.Define ("android/view/ViewGroup", "android/view/View");
-			JavaVM.Define (P + "AdView", "android/view/ViewGroup", () => new AdViewJ ())
-				.Def ("<init>", "(Landroid/content/Context;)V", (o, a) => null)
-				.Def<AdViewJ> ("getAdListener", "()L" + P + "AdListener;", (o, a) => o.AdListener)
-				.Set<AdViewJ> ("setAdListener", "(L" + P + "AdListener;)V", (o, a) => o.AdListener = (JavaObject) a [0])
-				.Def<AdViewJ> ("getAdSize", "()L" + P + "AdSize;", (o, a) => o.AdSize)
-				.Set<AdViewJ> ("setAdSize", "(L" + P + "AdSize;)V", (o, a) => o.AdSize = (JavaObject) a [0])
-				.Def<AdViewJ> ("getAdUnitId", "()Ljava/lang/String;", (o, a) => JavaVM.Str (o.AdUnitId))
-				.Set<AdViewJ> ("setAdUnitId", "(Ljava/lang/String;)V", (o, a) => o.AdUnitId = JavaVM.Str (a [0]))
+			ViewMembers (JavaVM.Define (P + "AdView", "android/view/ViewGroup", () => new AdViewJ ()))
 				.Def<AdViewJ> ("getInAppPurchaseListener", "()L" + P + "purchase/InAppPurchaseListener;", (o, a) => o.InAppPurchaseListener)
 				.Set<AdViewJ> ("setInAppPurchaseListener", "(L" + P + "purchase/InAppPurchaseListener;)V", (o, a) => o.InAppPurchaseListener = (JavaObject) a [0])
 				.Def<AdViewJ> ("getMediationAdapterClassName", "()Ljava/lang/String;", (o, a) => null)
@@ -113,10 +119,7 @@ namespace Stubs.Sdk
 						JavaVM.Call (o.AdListener, "onAdFailedToLoad", "(I)V", 1);
 					else
 						JavaVM.Call (o.AdListener, "onAdLoaded", "()V");
-				})
-				.Set<AdViewJ> ("pause", "()V", (o, a) => o.State = "paused")
-				.Set<AdViewJ> ("resume", "()V", (o, a) => o.State = "resumed")
-				.Set<AdViewJ> ("destroy", "()V", (o, a) => o.State = "destroyed");
+				});
 
 			JavaVM.Define ("android/content/Context");
 			JavaVM.Define ("android/app/Activity", "android/content/Context").Def ("<init>", "()V", (o, a) => null);
