@@ -141,6 +141,7 @@ namespace Java.Lang
 			JavaVM.Define ("java/lang/Integer", "java/lang/Object", () => new Boxed ())
 				.Set<Boxed> ("<init>", "(I)V", (o, a) => o.Value = a [0])
 				.Def<Boxed> ("intValue", "()I", (o, a) => o.Value);
+			JavaVM.Define ("java/lang/Enum");
 			JavaVM.Define ("java/util/Date", "java/lang/Object", () => new Boxed ())
 				.Set<Boxed> ("<init>", "(J)V", (o, a) => o.Value = a [0])
 				.Def<Boxed> ("getTime", "()J", (o, a) => o.Value);
