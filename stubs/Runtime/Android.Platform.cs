@@ -1,6 +1,6 @@
 /*
  * Stand-in for the Android platform classes that the library names (Context, Activity,
- * Application, Intent, Bundle, Location, View, ViewGroup, AttributeSet, FrameLayout, Drawable): the called members only,
+ * Application, Intent, Bundle, Location, Uri, View, ViewGroup, AttributeSet, FrameLayout, Drawable): the called members only,
  * each a peer of a plain Java class in the in-process VM. The host (a test or the example) makes
  * them where Android would.
  */
@@ -84,6 +84,25 @@ namespace Android.Locations
 		static void Define ()
 		{
 			JavaVM.Define ("android/location/Location", "java/lang/Object", () => new Fix ());
+		}
+	}
+}
+
+namespace Android.Net
+{
+	[Register ("android/net/Uri", DoNotGenerateAcw=true)]
+	public class Uri : Java.Lang.Object {
+		protected Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[JavaSide]
+	static class UriJavaSide {
+		sealed class Text : JavaObject { public string Value; public override string ToString () => Value; }
+
+		static void Define ()
+		{
+			JavaVM.Define ("android/net/Uri")
+				.Static ("parse", "(Ljava/lang/String;)Landroid/net/Uri;", a => new Text { Value = JavaVM.Str (a [0]), Class = JavaVM.FindClass ("android/net/Uri") });
 		}
 	}
 }

@@ -157,6 +157,7 @@ namespace Android.Runtime
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt32 (Virtual (jobject, jmethod, new object [0]));
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToInt32 (Virtual (jobject, jmethod, Args (Id (jmethod).Signature, parms)));
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Convert.ToInt32 (Virtual (jobject, jmethod, Args (Id (jmethod).Signature, parms)));
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToDouble (Virtual (jobject, jmethod, new object [0]));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => JavaVM.NewRef (Virtual (jobject, jmethod, new object [0]));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.NewRef (Virtual (jobject, jmethod, Args (Id (jmethod).Signature, parms)));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => JavaVM.NewRef (Virtual (jobject, jmethod, Args (Id (jmethod).Signature, parms)));

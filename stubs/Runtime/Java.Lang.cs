@@ -1,6 +1,6 @@
 /*
  * Stand-in for the Android runtime's Java.Lang, Java.Util and Java.Interop types that the
- * library names (Object, Class, Enum, ICharSequence, String, Integer, the VM's error types, Date,
+ * library names (Object, Class, Enum, ICharSequence, CharSequence, String, Integer, the VM's error types, Date,
  * EventHelper): the called members only, backed by the in-process VM in JavaVM.cs.
  */
 using System;
@@ -108,6 +108,10 @@ namespace Java.Lang
 	[Register ("java/lang/CharSequence", DoNotGenerateAcw=true)]
 	internal sealed class ICharSequenceInvoker : Object, ICharSequence {
 		public ICharSequenceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	public static class CharSequence {
+		public static IntPtr ToLocalJniHandle (ICharSequence value) => JNIEnv.ToLocalJniHandle (value);
 	}
 
 	[Register ("java/lang/String", DoNotGenerateAcw=true)]

@@ -327,8 +327,10 @@ namespace Stubs.Vm
 		static Type InvokerOf (Type type)
 		{
 			var connector = type.GetCustomAttribute<RegisterAttribute> (false)?.Connector;
-			if (!string.IsNullOrEmpty (connector))
+			if (!string.IsNullOrEmpty (connector)) {
+				connector = connector.Replace ('/', '+'); // a nested type, as Java names it
 				return type.Assembly.GetType (connector) ?? Type.GetType (connector, true);
+			}
 			return type.Assembly.GetType (type.FullName + "Invoker");
 		}
 
@@ -344,13 +346,11 @@ namespace Stubs.Vm
 					return known;
 			}
 			Delegate found = null;
-			const BindingFlags inst = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 			for (var b = type; b != null && found == null; b = b.BaseType) {
 				if (!IsBound (b))
 					continue;
-				foreach (var m in b.GetMethods (inst)) {
-					var r = m.GetCustomAttribute<RegisterAttribute> ();
-					if (r == null || r.Name != name || r.Signature != sig || !m.IsVirtual)
+				foreach (var (m, r) in RegisteredMethods (b)) {
+					if (r.Name != name || r.Signature != sig || !m.IsVirtual)
 						continue;
 					var impl = Implementation (type, m);
 					if (impl != null && !IsBound (impl.DeclaringType))
@@ -376,6 +376,18 @@ namespace Stubs.Vm
 			return found;
 		}
 
+		/// <summary>A type's own methods with their [Register], which a property may carry for its getter.</summary>
+		static IEnumerable<(MethodInfo, RegisterAttribute)> RegisteredMethods (Type type)
+		{
+			const BindingFlags inst = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+			foreach (var m in type.GetMethods (inst))
+				if (m.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r)
+					yield return (m, r);
+			foreach (var p in type.GetProperties (inst))
+				if (p.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r && p.GetMethod != null)
+					yield return (p.GetMethod, r);
+		}
+
 		static MethodInfo Implementation (Type type, MethodInfo declared)
 		{
 			var root = declared.GetBaseDefinition ();
@@ -390,7 +402,7 @@ namespace Stubs.Vm
 		static Delegate Connector (Type declaring, string connector)
 		{
 			var parts = connector.Split (new [] { ':' }, 2);
-			var owner = parts.Length == 2 ? Type.GetType (parts [1], true) : declaring;
+			var owner = parts.Length == 2 ? Type.GetType (parts [1].Replace ('/', '+'), true) : declaring;
 			var getter = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 			if (getter == null)
 				throw new MissingMethodException (owner.FullName, parts [0]);

@@ -79,6 +79,12 @@ namespace Android.Gms.Ads.Formats {
 #pragma warning restore 0169
 
 			IntPtr id_onContentAdLoaded_Lcom_google_android_gms_ads_formats_NativeContentAd_;
+			public unsafe void OnContentAdLoaded (global::Android.Gms.Ads.Formats.NativeContentAd ad)
+			{
+				if (id_onContentAdLoaded_Lcom_google_android_gms_ads_formats_NativeContentAd_ == IntPtr.Zero)
+					id_onContentAdLoaded_Lcom_google_android_gms_ads_formats_NativeContentAd_ = JNIEnv.GetMethodID (class_ref, "onContentAdLoaded", "(Lcom/google/android/gms/ads/formats/NativeContentAd;)V");
+				JNIEnv.CallVoidMethod (Handle, id_onContentAdLoaded_Lcom_google_android_gms_ads_formats_NativeContentAd_, new JValue (ad));
+			}
 		}
 
 		[global::Android.Runtime.Register ("mono/com/google/android/gms/ads/formats/NativeContentAd_OnContentAdLoadedListenerImplementor")]
