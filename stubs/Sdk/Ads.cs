@@ -1,8 +1,9 @@
 /*
  * Stand-in for the ads SDK's Java side of com/google/android/gms/ads (AdRequest and its Builder,
- * AdSize, AdView, AdListener, MobileAds and its Settings, MediationAdRequest, AdActivity): plain objects that keep what they
- * are given and compute their answers from it. A load fails with ERROR_CODE_INVALID_REQUEST (1)
- * when the view has no ad unit id and succeeds otherwise; no ad is served and no server reached.
+ * AdSize, AdView, AdListener, AdLoader and its Builder, MobileAds and its Settings,
+ * MediationAdRequest, AdActivity): plain objects that keep what they are given and compute their
+ * answers from it. A load fails with ERROR_CODE_INVALID_REQUEST (1) when the view or loader has no
+ * ad unit id and succeeds otherwise; no ad is served and no server reached.
  */
 using System.Collections.Generic;
 using Stubs.Vm;
@@ -32,6 +33,13 @@ namespace Stubs.Sdk
 		public JavaObject AdSize, AdListener, InAppPurchaseListener;
 	}
 
+	/// <summary>An AdLoader or its Builder: the ad unit, the listener of each kind of native ad, the AdListener and the options.</summary>
+	public sealed class AdLoaderJ : JavaObject {
+		public string AdUnitId;
+		public JavaObject Context, ContentListener, AppInstallListener, AdListener, Options;
+		public readonly Dictionary<string, (JavaObject Loaded, JavaObject Click)> Templates = new Dictionary<string, (JavaObject, JavaObject)> ();
+	}
+
 	[JavaSide]
 	public static class AdsJavaSide {
 		const string P = "com/google/android/gms/ads/";
@@ -50,6 +58,32 @@ namespace Stubs.Sdk
 			.Set<AdViewJ> ("pause", "()V", (o, a) => o.State = "paused")
 			.Set<AdViewJ> ("resume", "()V", (o, a) => o.State = "resumed")
 			.Set<AdViewJ> ("destroy", "()V", (o, a) => o.State = "destroyed");
+
+		/// <summary>
+		/// An AdLoader's load: fails with ERROR_CODE_INVALID_REQUEST (1) for an empty ad unit id, else hands
+		/// each kind of native ad that was asked for, headed with the ad unit id, to its listener and reports loaded.
+		/// </summary>
+		static void Load (AdLoaderJ o)
+		{
+			const string F = "com/google/android/gms/ads/formats/";
+			if (string.IsNullOrEmpty (o.AdUnitId)) {
+				if (o.AdListener != null)
+					JavaVM.Call (o.AdListener, "onAdFailedToLoad", "(I)V", 1);
+				return;
+			}
+			if (o.ContentListener != null)
+				JavaVM.Call (o.ContentListener, "onContentAdLoaded", "(L" + F + "NativeContentAd;)V", FormatsJ.ContentAd (o.AdUnitId));
+			if (o.AppInstallListener != null)
+				JavaVM.Call (o.AppInstallListener, "onAppInstallAdLoaded", "(L" + F + "NativeAppInstallAd;)V", FormatsJ.AppInstallAd ());
+			foreach (var t in o.Templates) {
+				var ad = FormatsJ.CustomTemplateAd (t.Key);
+				ad.Assets ["Headline"] = JavaVM.Str (o.AdUnitId);
+				ad.ClickListener = t.Value.Click;
+				JavaVM.Call (t.Value.Loaded, "onCustomTemplateAdLoaded", "(L" + F + "NativeCustomTemplateAd;)V", ad);
+			}
+			if (o.AdListener != null)
+				JavaVM.Call (o.AdListener, "onAdLoaded", "()V");
+		}
 
 		static void Define ()
 		{
@@ -120,6 +154,28 @@ namespace Stubs.Sdk
 					else
 						JavaVM.Call (o.AdListener, "onAdLoaded", "()V");
 				});
+
+			const string F = "com/google/android/gms/ads/formats/", B = ")L" + P + "AdLoader$Builder;";
+			JavaVM.Define (P + "AdLoader$Builder", "java/lang/Object", () => new AdLoaderJ ())
+				.Set<AdLoaderJ> ("<init>", "(Landroid/content/Context;Ljava/lang/String;)V", (o, a) => { o.Context = (JavaObject) a [0]; o.AdUnitId = JavaVM.Str (a [1]); })
+				.Def<AdLoaderJ> ("forContentAd", "(L" + F + "NativeContentAd$OnContentAdLoadedListener;" + B, (o, a) => { o.ContentListener = (JavaObject) a [0]; return o; })
+				.Def<AdLoaderJ> ("forAppInstallAd", "(L" + F + "NativeAppInstallAd$OnAppInstallAdLoadedListener;" + B, (o, a) => { o.AppInstallListener = (JavaObject) a [0]; return o; })
+				.Def<AdLoaderJ> ("forCustomTemplateAd", "(Ljava/lang/String;L" + F + "NativeCustomTemplateAd$OnCustomTemplateAdLoadedListener;L" + F + "NativeCustomTemplateAd$OnCustomClickListener;" + B, (o, a) => {
+					o.Templates [JavaVM.Str (a [0])] = ((JavaObject) a [1], (JavaObject) a [2]);
+					return o;
+				})
+				.Def<AdLoaderJ> ("withAdListener", "(L" + P + "AdListener;" + B, (o, a) => { o.AdListener = (JavaObject) a [0]; return o; })
+				.Def<AdLoaderJ> ("withNativeAdOptions", "(L" + F + "NativeAdOptions;" + B, (o, a) => { o.Options = (JavaObject) a [0]; return o; })
+				.Def<AdLoaderJ> ("build", "()L" + P + "AdLoader;", (o, a) => {
+					var loader = new AdLoaderJ { AdUnitId = o.AdUnitId, Context = o.Context, ContentListener = o.ContentListener, AppInstallListener = o.AppInstallListener,
+						AdListener = o.AdListener, Options = o.Options, Class = JavaVM.FindClass (P + "AdLoader") };
+					foreach (var t in o.Templates)
+						loader.Templates.Add (t.Key, t.Value);
+					return loader;
+				});
+			JavaVM.Define (P + "AdLoader")
+				.Set<AdLoaderJ> ("loadAd", "(L" + P + "AdRequest;)V", (o, a) => Load (o))
+				.Set<AdLoaderJ> ("loadAd", "(L" + P + "doubleclick/PublisherAdRequest;)V", (o, a) => Load (o));
 
 			JavaVM.Define ("android/content/Context");
 			JavaVM.Define ("android/app/Activity", "android/content/Context").Def ("<init>", "()V", (o, a) => null);

@@ -92,6 +92,20 @@ namespace Android.Gms.Ads
 		/// </summary>
 		static IntPtr id_loadAd_Lcom_google_android_gms_ads_AdRequest_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdLoader']/method[@name='loadAd' and count(parameter)=1 and parameter[1][@type='com.google.android.gms.ads.AdRequest']]"
+		[global::Android.Runtime.Register ("loadAd", "(Lcom/google/android/gms/ads/AdRequest;)V", "GetLoadAd_Lcom_google_android_gms_ads_AdRequest_Handler")]
+		public virtual unsafe void LoadAd (global::Android.Gms.Ads.AdRequest adRequest)
+		{
+			if (id_loadAd_Lcom_google_android_gms_ads_AdRequest_ == IntPtr.Zero)
+				id_loadAd_Lcom_google_android_gms_ads_AdRequest_ = JNIEnv.GetMethodID (class_ref, "loadAd", "(Lcom/google/android/gms/ads/AdRequest;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adRequest);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_loadAd_Lcom_google_android_gms_ads_AdRequest_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAd", "(Lcom/google/android/gms/ads/AdRequest;)V"), __args);
+		}
+
 		static Delegate cb_loadAd_Lcom_google_android_gms_ads_doubleclick_PublisherAdRequest_;
 		#pragma warning disable 0169
 		static Delegate GetLoadAd_Lcom_google_android_gms_ads_doubleclick_PublisherAdRequest_Handler ()
@@ -115,6 +129,20 @@ namespace Android.Gms.Ads
 
 		static IntPtr id_loadAd_Lcom_google_android_gms_ads_doubleclick_PublisherAdRequest_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdLoader']/method[@name='loadAd' and count(parameter)=1 and parameter[1][@type='com.google.android.gms.ads.doubleclick.PublisherAdRequest']]"
+		[global::Android.Runtime.Register ("loadAd", "(Lcom/google/android/gms/ads/doubleclick/PublisherAdRequest;)V", "GetLoadAd_Lcom_google_android_gms_ads_doubleclick_PublisherAdRequest_Handler")]
+		public virtual unsafe void LoadAd (global::Android.Gms.Ads.DoubleClick.PublisherAdRequest publisherAdRequest)
+		{
+			if (id_loadAd_Lcom_google_android_gms_ads_doubleclick_PublisherAdRequest_ == IntPtr.Zero)
+				id_loadAd_Lcom_google_android_gms_ads_doubleclick_PublisherAdRequest_ = JNIEnv.GetMethodID (class_ref, "loadAd", "(Lcom/google/android/gms/ads/doubleclick/PublisherAdRequest;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (publisherAdRequest);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_loadAd_Lcom_google_android_gms_ads_doubleclick_PublisherAdRequest_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAd", "(Lcom/google/android/gms/ads/doubleclick/PublisherAdRequest;)V"), __args);
+		}
+
 		/// <summary>
 		/// <para>A builder for <c><see cref="Android.Gms.Ads.AdLoader" /></c>.</para>
 		/// </summary>
@@ -132,6 +160,37 @@ namespace Android.Gms.Ads
 			/// and a String.
 			/// </summary>
 			static IntPtr id_ctor_Landroid_content_Context_Ljava_lang_String_;
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdLoader.Builder']/constructor[@name='AdLoader.Builder' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
+			[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;Ljava/lang/String;)V", "")]
+			public unsafe Builder (global::Android.Content.Context context, string adUnitID) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_adUnitID = JNIEnv.NewString (adUnitID);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (context);
+					__args [1] = new JValue (native_adUnitID);
+					if (((object) this).GetType () != typeof (Builder)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/content/Context;Ljava/lang/String;)V", __args),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Ljava/lang/String;)V", __args);
+						return;
+					}
+
+					if (id_ctor_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+						id_ctor_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Ljava/lang/String;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_, __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_adUnitID);
+				}
+			}
 
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
@@ -236,6 +295,20 @@ namespace Android.Gms.Ads
 
 			static IntPtr id_forAppInstallAd_Lcom_google_android_gms_ads_formats_NativeAppInstallAd_OnAppInstallAdLoadedListener_;
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdLoader.Builder']/method[@name='forAppInstallAd' and count(parameter)=1 and parameter[1][@type='com.google.android.gms.ads.formats.NativeAppInstallAd.OnAppInstallAdLoadedListener']]"
+			[global::Android.Runtime.Register ("forAppInstallAd", "(Lcom/google/android/gms/ads/formats/NativeAppInstallAd$OnAppInstallAdLoadedListener;)Lcom/google/android/gms/ads/AdLoader$Builder;", "GetForAppInstallAd_Lcom_google_android_gms_ads_formats_NativeAppInstallAd_OnAppInstallAdLoadedListener_Handler")]
+			public virtual unsafe global::Android.Gms.Ads.AdLoader.Builder ForAppInstallAd (global::Android.Gms.Ads.Formats.NativeAppInstallAd.IOnAppInstallAdLoadedListener listener)
+			{
+				if (id_forAppInstallAd_Lcom_google_android_gms_ads_formats_NativeAppInstallAd_OnAppInstallAdLoadedListener_ == IntPtr.Zero)
+					id_forAppInstallAd_Lcom_google_android_gms_ads_formats_NativeAppInstallAd_OnAppInstallAdLoadedListener_ = JNIEnv.GetMethodID (class_ref, "forAppInstallAd", "(Lcom/google/android/gms/ads/formats/NativeAppInstallAd$OnAppInstallAdLoadedListener;)Lcom/google/android/gms/ads/AdLoader$Builder;");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallObjectMethod (Handle, id_forAppInstallAd_Lcom_google_android_gms_ads_formats_NativeAppInstallAd_OnAppInstallAdLoadedListener_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forAppInstallAd", "(Lcom/google/android/gms/ads/formats/NativeAppInstallAd$OnAppInstallAdLoadedListener;)Lcom/google/android/gms/ads/AdLoader$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+			}
+
 			static Delegate cb_forContentAd_Lcom_google_android_gms_ads_formats_NativeContentAd_OnContentAdLoadedListener_;
 			#pragma warning disable 0169
 			static Delegate GetForContentAd_Lcom_google_android_gms_ads_formats_NativeContentAd_OnContentAdLoadedListener_Handler ()
@@ -259,6 +332,20 @@ namespace Android.Gms.Ads
 			#pragma warning restore 0169
 
 			static IntPtr id_forContentAd_Lcom_google_android_gms_ads_formats_NativeContentAd_OnContentAdLoadedListener_;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdLoader.Builder']/method[@name='forContentAd' and count(parameter)=1 and parameter[1][@type='com.google.android.gms.ads.formats.NativeContentAd.OnContentAdLoadedListener']]"
+			[global::Android.Runtime.Register ("forContentAd", "(Lcom/google/android/gms/ads/formats/NativeContentAd$OnContentAdLoadedListener;)Lcom/google/android/gms/ads/AdLoader$Builder;", "GetForContentAd_Lcom_google_android_gms_ads_formats_NativeContentAd_OnContentAdLoadedListener_Handler")]
+			public virtual unsafe global::Android.Gms.Ads.AdLoader.Builder ForContentAd (global::Android.Gms.Ads.Formats.NativeContentAd.IOnContentAdLoadedListener listener)
+			{
+				if (id_forContentAd_Lcom_google_android_gms_ads_formats_NativeContentAd_OnContentAdLoadedListener_ == IntPtr.Zero)
+					id_forContentAd_Lcom_google_android_gms_ads_formats_NativeContentAd_OnContentAdLoadedListener_ = JNIEnv.GetMethodID (class_ref, "forContentAd", "(Lcom/google/android/gms/ads/formats/NativeContentAd$OnContentAdLoadedListener;)Lcom/google/android/gms/ads/AdLoader$Builder;");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallObjectMethod (Handle, id_forContentAd_Lcom_google_android_gms_ads_formats_NativeContentAd_OnContentAdLoadedListener_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forContentAd", "(Lcom/google/android/gms/ads/formats/NativeContentAd$OnContentAdLoadedListener;)Lcom/google/android/gms/ads/AdLoader$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+			}
 
 			static Delegate cb_forCustomTemplateAd_Ljava_lang_String_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomTemplateAdLoadedListener_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomClickListener_;
 			#pragma warning disable 0169
@@ -288,6 +375,27 @@ namespace Android.Gms.Ads
 
 			static IntPtr id_forCustomTemplateAd_Ljava_lang_String_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomTemplateAdLoadedListener_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomClickListener_;
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdLoader.Builder']/method[@name='forCustomTemplateAd' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.google.android.gms.ads.formats.NativeCustomTemplateAd.OnCustomTemplateAdLoadedListener'] and parameter[3][@type='com.google.android.gms.ads.formats.NativeCustomTemplateAd.OnCustomClickListener']]"
+			[global::Android.Runtime.Register ("forCustomTemplateAd", "(Ljava/lang/String;Lcom/google/android/gms/ads/formats/NativeCustomTemplateAd$OnCustomTemplateAdLoadedListener;Lcom/google/android/gms/ads/formats/NativeCustomTemplateAd$OnCustomClickListener;)Lcom/google/android/gms/ads/AdLoader$Builder;", "GetForCustomTemplateAd_Ljava_lang_String_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomTemplateAdLoadedListener_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomClickListener_Handler")]
+			public virtual unsafe global::Android.Gms.Ads.AdLoader.Builder ForCustomTemplateAd (string templateId, global::Android.Gms.Ads.Formats.INativeCustomTemplateAdOnCustomTemplateAdLoadedListener adLoadedListener, global::Android.Gms.Ads.Formats.INativeCustomTemplateAdOnCustomClickListener customClickListener)
+			{
+				if (id_forCustomTemplateAd_Ljava_lang_String_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomTemplateAdLoadedListener_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomClickListener_ == IntPtr.Zero)
+					id_forCustomTemplateAd_Ljava_lang_String_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomTemplateAdLoadedListener_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomClickListener_ = JNIEnv.GetMethodID (class_ref, "forCustomTemplateAd", "(Ljava/lang/String;Lcom/google/android/gms/ads/formats/NativeCustomTemplateAd$OnCustomTemplateAdLoadedListener;Lcom/google/android/gms/ads/formats/NativeCustomTemplateAd$OnCustomClickListener;)Lcom/google/android/gms/ads/AdLoader$Builder;");
+				IntPtr native_templateId = JNIEnv.NewString (templateId);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (native_templateId);
+					__args [1] = new JValue (adLoadedListener);
+					__args [2] = new JValue (customClickListener);
+					if (((object) this).GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallObjectMethod (Handle, id_forCustomTemplateAd_Ljava_lang_String_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomTemplateAdLoadedListener_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomClickListener_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forCustomTemplateAd", "(Ljava/lang/String;Lcom/google/android/gms/ads/formats/NativeCustomTemplateAd$OnCustomTemplateAdLoadedListener;Lcom/google/android/gms/ads/formats/NativeCustomTemplateAd$OnCustomClickListener;)Lcom/google/android/gms/ads/AdLoader$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_templateId);
+				}
+			}
+
 			static Delegate cb_withAdListener_Lcom_google_android_gms_ads_AdListener_;
 			#pragma warning disable 0169
 			static Delegate GetWithAdListener_Lcom_google_android_gms_ads_AdListener_Handler ()
@@ -313,6 +421,20 @@ namespace Android.Gms.Ads
 
 			static IntPtr id_withAdListener_Lcom_google_android_gms_ads_AdListener_;
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdLoader.Builder']/method[@name='withAdListener' and count(parameter)=1 and parameter[1][@type='com.google.android.gms.ads.AdListener']]"
+			[global::Android.Runtime.Register ("withAdListener", "(Lcom/google/android/gms/ads/AdListener;)Lcom/google/android/gms/ads/AdLoader$Builder;", "GetWithAdListener_Lcom_google_android_gms_ads_AdListener_Handler")]
+			public virtual unsafe global::Android.Gms.Ads.AdLoader.Builder WithAdListener (global::Android.Gms.Ads.AdListener listener)
+			{
+				if (id_withAdListener_Lcom_google_android_gms_ads_AdListener_ == IntPtr.Zero)
+					id_withAdListener_Lcom_google_android_gms_ads_AdListener_ = JNIEnv.GetMethodID (class_ref, "withAdListener", "(Lcom/google/android/gms/ads/AdListener;)Lcom/google/android/gms/ads/AdLoader$Builder;");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallObjectMethod (Handle, id_withAdListener_Lcom_google_android_gms_ads_AdListener_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withAdListener", "(Lcom/google/android/gms/ads/AdListener;)Lcom/google/android/gms/ads/AdLoader$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+			}
+
 			static Delegate cb_withNativeAdOptions_Lcom_google_android_gms_ads_formats_NativeAdOptions_;
 			#pragma warning disable 0169
 			static Delegate GetWithNativeAdOptions_Lcom_google_android_gms_ads_formats_NativeAdOptions_Handler ()
@@ -336,6 +458,20 @@ namespace Android.Gms.Ads
 			#pragma warning restore 0169
 
 			static IntPtr id_withNativeAdOptions_Lcom_google_android_gms_ads_formats_NativeAdOptions_;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdLoader.Builder']/method[@name='withNativeAdOptions' and count(parameter)=1 and parameter[1][@type='com.google.android.gms.ads.formats.NativeAdOptions']]"
+			[global::Android.Runtime.Register ("withNativeAdOptions", "(Lcom/google/android/gms/ads/formats/NativeAdOptions;)Lcom/google/android/gms/ads/AdLoader$Builder;", "GetWithNativeAdOptions_Lcom_google_android_gms_ads_formats_NativeAdOptions_Handler")]
+			public virtual unsafe global::Android.Gms.Ads.AdLoader.Builder WithNativeAdOptions (global::Android.Gms.Ads.Formats.NativeAdOptions options)
+			{
+				if (id_withNativeAdOptions_Lcom_google_android_gms_ads_formats_NativeAdOptions_ == IntPtr.Zero)
+					id_withNativeAdOptions_Lcom_google_android_gms_ads_formats_NativeAdOptions_ = JNIEnv.GetMethodID (class_ref, "withNativeAdOptions", "(Lcom/google/android/gms/ads/formats/NativeAdOptions;)Lcom/google/android/gms/ads/AdLoader$Builder;");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (options);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallObjectMethod (Handle, id_withNativeAdOptions_Lcom_google_android_gms_ads_formats_NativeAdOptions_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withNativeAdOptions", "(Lcom/google/android/gms/ads/formats/NativeAdOptions;)Lcom/google/android/gms/ads/AdLoader$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+			}
 		}
 
 	}
