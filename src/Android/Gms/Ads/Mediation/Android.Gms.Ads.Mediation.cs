@@ -204,6 +204,20 @@ namespace Android.Gms.Ads.Mediation {
 			__this.RequestBannerAd (context, bannerListener, serverParameters, adSize, mediationAdRequest, extras);
 		}
 
+		public unsafe void RequestBannerAd (Android.Content.Context context, Android.Gms.Ads.Mediation.IMediationBannerListener bannerListener, Android.OS.Bundle serverParameters, Android.Gms.Ads.AdSize adSize, Android.Gms.Ads.Mediation.IMediationAdRequest mediationAdRequest, Android.OS.Bundle extras)
+		{
+			if (id_requestBannerAd_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_MediationBannerListener_Landroid_os_Bundle_Lcom_google_android_gms_ads_AdSize_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_requestBannerAd_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_MediationBannerListener_Landroid_os_Bundle_Lcom_google_android_gms_ads_AdSize_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "requestBannerAd", "(Landroid/content/Context;Lcom/google/android/gms/ads/mediation/MediationBannerListener;Landroid/os/Bundle;Lcom/google/android/gms/ads/AdSize;Lcom/google/android/gms/ads/mediation/MediationAdRequest;Landroid/os/Bundle;)V");
+			JValue* __args = stackalloc JValue [6];
+			__args [0] = new JValue (context);
+			__args [1] = new JValue (bannerListener);
+			__args [2] = new JValue (serverParameters);
+			__args [3] = new JValue (adSize);
+			__args [4] = new JValue (mediationAdRequest);
+			__args [5] = new JValue (extras);
+			JNIEnv.CallVoidMethod (Handle, id_requestBannerAd_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_MediationBannerListener_Landroid_os_Bundle_Lcom_google_android_gms_ads_AdSize_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Landroid_os_Bundle_, __args);
+		}
+
 		static Delegate cb_onDestroy;
 		IntPtr id_onDestroy;
 		private static Delegate GetOnDestroyHandler ()
@@ -319,6 +333,13 @@ namespace Android.Gms.Ads.Mediation {
 
 		static Delegate cb_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_;
 		IntPtr id_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_;
+
+		public unsafe void OnAdClicked (global::Android.Gms.Ads.Mediation.IMediationBannerAdapter adapter)
+		{
+			if (id_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ == IntPtr.Zero)
+				id_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdClicked", "(Lcom/google/android/gms/ads/mediation/MediationBannerAdapter;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_, new JValue (adapter));
+		}
 		private static Delegate GetOnAdClicked_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_Handler ()
 		{
 			if (cb_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ == null)
@@ -335,6 +356,13 @@ namespace Android.Gms.Ads.Mediation {
 
 		static Delegate cb_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_;
 		IntPtr id_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_;
+
+		public unsafe void OnAdClosed (global::Android.Gms.Ads.Mediation.IMediationBannerAdapter adapter)
+		{
+			if (id_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ == IntPtr.Zero)
+				id_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdClosed", "(Lcom/google/android/gms/ads/mediation/MediationBannerAdapter;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_, new JValue (adapter));
+		}
 		private static Delegate GetOnAdClosed_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_Handler ()
 		{
 			if (cb_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ == null)
@@ -351,6 +379,16 @@ namespace Android.Gms.Ads.Mediation {
 
 		static Delegate cb_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_I;
 		IntPtr id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_I;
+
+		public unsafe void OnAdFailedToLoad (global::Android.Gms.Ads.Mediation.IMediationBannerAdapter adapter, int errorCode)
+		{
+			if (id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_I == IntPtr.Zero)
+				id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_I = JNIEnv.GetMethodID (class_ref, "onAdFailedToLoad", "(Lcom/google/android/gms/ads/mediation/MediationBannerAdapter;I)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (adapter);
+			__args [1] = new JValue (errorCode);
+			JNIEnv.CallVoidMethod (Handle, id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_I, __args);
+		}
 		private static Delegate GetOnAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_IHandler ()
 		{
 			if (cb_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_I == null)
@@ -367,6 +405,13 @@ namespace Android.Gms.Ads.Mediation {
 
 		static Delegate cb_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_;
 		IntPtr id_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_;
+
+		public unsafe void OnAdLeftApplication (global::Android.Gms.Ads.Mediation.IMediationBannerAdapter adapter)
+		{
+			if (id_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ == IntPtr.Zero)
+				id_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdLeftApplication", "(Lcom/google/android/gms/ads/mediation/MediationBannerAdapter;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_, new JValue (adapter));
+		}
 		private static Delegate GetOnAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_Handler ()
 		{
 			if (cb_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ == null)
@@ -383,6 +428,13 @@ namespace Android.Gms.Ads.Mediation {
 
 		static Delegate cb_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_;
 		IntPtr id_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_;
+
+		public unsafe void OnAdLoaded (global::Android.Gms.Ads.Mediation.IMediationBannerAdapter adapter)
+		{
+			if (id_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ == IntPtr.Zero)
+				id_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdLoaded", "(Lcom/google/android/gms/ads/mediation/MediationBannerAdapter;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_, new JValue (adapter));
+		}
 		private static Delegate GetOnAdLoaded_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_Handler ()
 		{
 			if (cb_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ == null)
@@ -399,6 +451,13 @@ namespace Android.Gms.Ads.Mediation {
 
 		static Delegate cb_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_;
 		IntPtr id_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_;
+
+		public unsafe void OnAdOpened (global::Android.Gms.Ads.Mediation.IMediationBannerAdapter adapter)
+		{
+			if (id_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ == IntPtr.Zero)
+				id_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdOpened", "(Lcom/google/android/gms/ads/mediation/MediationBannerAdapter;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_, new JValue (adapter));
+		}
 		private static Delegate GetOnAdOpened_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_Handler ()
 		{
 			if (cb_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_ == null)
