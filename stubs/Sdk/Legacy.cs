@@ -1,9 +1,13 @@
 /*
  * Stand-in for the legacy ads SDK's Java side of com/google/ads: AdSize with its named sizes,
- * AdRequest with its TEST_EMULATOR id and its ErrorCode and Gender enums, and the
- * MediationAdRequest that the SDK makes from a request for a mediation adapter. Sizes compute
- * from their figures; a mediation request keeps what it was made with and computes the age from
- * the birthday. No ad is served and no server reached.
+ * AdRequest with its TEST_EMULATOR id and its ErrorCode and Gender enums, the MediationAdRequest
+ * that the SDK makes from a request for a mediation adapter, and mediation itself: the SDK asks a
+ * banner or interstitial adapter for an ad with a Java listener that records what the adapter
+ * reports, and shows a received interstitial. EmptyNetworkExtras, a custom event listener that
+ * records its calls and a Java banner adapter are here too; the adapter receives an ad for any
+ * request and fails with INVALID_REQUEST without one. Sizes compute from their figures; a
+ * mediation request keeps what it was made with and computes the age from the birthday. No ad is
+ * served and no server reached.
  */
 using System;
 using System.Linq;
@@ -15,6 +19,12 @@ namespace Stubs.Sdk
 	public sealed class EnumJ : JavaObject {
 		public string Name;
 		public override string ToString () => Name;
+	}
+
+	/// <summary>The Java banner adapter: the request and extras it was last given, its view, and whether it was destroyed.</summary>
+	public sealed class LegacyAdapterJ : JavaObject {
+		public JavaObject Request, Extras, View;
+		public bool Destroyed;
 	}
 
 	public sealed class LegacyMediationAdRequestJ : JavaObject {
@@ -70,6 +80,84 @@ namespace Stubs.Sdk
 				.Def<LegacyMediationAdRequestJ> ("getKeywords", "()Ljava/util/Set;", (o, a) => o.Keywords)
 				.Def<LegacyMediationAdRequestJ> ("getLocation", "()Landroid/location/Location;", (o, a) => o.Location)
 				.Def<LegacyMediationAdRequestJ> ("isTesting", "()Z", (o, a) => o.Testing);
+			DefineMediation ();
+		}
+
+		const string M = P + "mediation/", Args = "Landroid/app/Activity;L" + M + "MediationServerParameters;";
+
+		/// <summary>The SDK asking a legacy banner adapter for an ad; gives the listener that records its reports.</summary>
+		public static MediationListenerJ RequestBanner (JavaObject adapter, JavaObject activity, JavaObject size, JavaObject request, JavaObject extras)
+		{
+			var listener = new MediationListenerJ { Class = JavaVM.FindClass ("stubs/sdk/LegacyBannerListenerImpl") };
+			JavaVM.Call (adapter, "requestBannerAd", "(L" + M + "MediationBannerListener;" + Args + "L" + P + "AdSize;L" + M + "MediationAdRequest;L" + M + "NetworkExtras;)V",
+				listener, activity, null, size, request, extras);
+			return listener;
+		}
+
+		public static MediationListenerJ RequestInterstitial (JavaObject adapter, JavaObject activity, JavaObject request, JavaObject extras)
+		{
+			var listener = new MediationListenerJ { Class = JavaVM.FindClass ("stubs/sdk/LegacyInterstitialListenerImpl") };
+			JavaVM.Call (adapter, "requestInterstitialAd", "(L" + M + "MediationInterstitialListener;" + Args + "L" + M + "MediationAdRequest;L" + M + "NetworkExtras;)V",
+				listener, activity, null, request, extras);
+			return listener;
+		}
+
+		/// <summary>Shows the interstitial of an adapter once its listener has heard it received.</summary>
+		public static void Show (JavaObject adapter, MediationListenerJ listener)
+		{
+			if (listener.Reports.Contains ("onReceivedAd"))
+				JavaVM.Call (adapter, "showInterstitial", "()V");
+		}
+
+		public static LegacyAdapterJ BannerAdapter () => new LegacyAdapterJ { Class = JavaVM.FindClass ("stubs/sdk/LegacyBannerAdapterImpl") };
+
+		public static MediationListenerJ CustomEventListener () => new MediationListenerJ { Class = JavaVM.FindClass ("stubs/sdk/LegacyCustomEventListenerImpl") };
+
+		/// <summary>A listener class that records each report by its name, a failure with its ErrorCode.</summary>
+		static JavaClass Recorder (string name, string iface, string adapter, params string[] reports)
+		{
+			var c = JavaVM.Define ("stubs/sdk/" + name + "Impl", "java/lang/Object", null, iface);
+			foreach (var m in reports)
+				c.Set<MediationListenerJ> (m, "(" + adapter + ")V", (o, a) => o.Reports.Add (m));
+			return c;
+		}
+
+		static void DefineMediation ()
+		{
+			JavaVM.Define (M + "MediationServerParameters");
+			foreach (var i in new [] { M + "MediationAdapter", M + "MediationBannerListener", M + "MediationInterstitialListener", M + "NetworkExtras",
+					"com/google/android/gms/ads/mediation/NetworkExtras", M + "customevent/CustomEventListener" })
+				JavaVM.Define (i, null);
+			JavaVM.Define (M + "MediationBannerAdapter", null, null, M + "MediationAdapter");
+			JavaVM.Define (M + "MediationInterstitialAdapter", null, null, M + "MediationAdapter");
+			JavaVM.Define (M + "EmptyNetworkExtras", "java/lang/Object", null, M + "NetworkExtras", "com/google/android/gms/ads/mediation/NetworkExtras");
+
+			var failed = "L" + P + "AdRequest$ErrorCode;)V";
+			Recorder ("LegacyBannerListener", M + "MediationBannerListener", "L" + M + "MediationBannerAdapter;", "onClick", "onDismissScreen", "onLeaveApplication", "onPresentScreen")
+				.Set<MediationListenerJ> ("onFailedToReceiveAd", "(L" + M + "MediationBannerAdapter;" + failed, (o, a) => o.Reports.Add ("onFailedToReceiveAd:" + a [1]))
+				.Set<MediationListenerJ> ("onReceivedAd", "(L" + M + "MediationBannerAdapter;)V", (o, a) => {
+					o.Reports.Add ("onReceivedAd");
+					o.View = (JavaObject) JavaVM.Call ((JavaObject) a [0], "getBannerView", "()Landroid/view/View;");
+				});
+			Recorder ("LegacyInterstitialListener", M + "MediationInterstitialListener", "L" + M + "MediationInterstitialAdapter;", "onDismissScreen", "onLeaveApplication", "onPresentScreen", "onReceivedAd")
+				.Set<MediationListenerJ> ("onFailedToReceiveAd", "(L" + M + "MediationInterstitialAdapter;" + failed, (o, a) => o.Reports.Add ("onFailedToReceiveAd:" + a [1]));
+			Recorder ("LegacyCustomEventListener", M + "customevent/CustomEventListener", "", "onDismissScreen", "onFailedToReceiveAd", "onLeaveApplication", "onPresentScreen");
+
+			JavaVM.Define ("stubs/sdk/LegacyBannerAdapterImpl", "java/lang/Object", null, M + "MediationBannerAdapter")
+				.Set<LegacyAdapterJ> ("requestBannerAd", "(L" + M + "MediationBannerListener;" + Args + "L" + P + "AdSize;L" + M + "MediationAdRequest;L" + M + "NetworkExtras;)V", (o, a) => {
+					o.Request = (JavaObject) a [4];
+					o.Extras = (JavaObject) a [5];
+					o.View = JavaVM.FindClass ("android/view/View").NewInstance ();
+					if (o.Request == null)
+						JavaVM.Call ((JavaObject) a [0], "onFailedToReceiveAd", "(L" + M + "MediationBannerAdapter;" + failed, o,
+							JavaVM.FindClass (P + "AdRequest$ErrorCode").Lookup ("field:INVALID_REQUESTL" + P + "AdRequest$ErrorCode;").ReadField ());
+					else
+						JavaVM.Call ((JavaObject) a [0], "onReceivedAd", "(L" + M + "MediationBannerAdapter;)V", o);
+				})
+				.Def<LegacyAdapterJ> ("getBannerView", "()Landroid/view/View;", (o, a) => o.View)
+				.Def ("getAdditionalParametersType", "()Ljava/lang/Class;", (o, a) => JavaVM.FindClass (M + "EmptyNetworkExtras"))
+				.Def ("getServerParametersType", "()Ljava/lang/Class;", (o, a) => JavaVM.FindClass (M + "MediationServerParameters"))
+				.Set<LegacyAdapterJ> ("destroy", "()V", (o, a) => o.Destroyed = true);
 		}
 
 		/// <summary>Whole years from a java.util.Date birthday to today.</summary>

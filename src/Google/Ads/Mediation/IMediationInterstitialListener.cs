@@ -48,6 +48,12 @@ namespace Google.Ads.Mediation {
 
 		static Delegate cb_onDismissScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_;
 		IntPtr id_onDismissScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_;
+		public unsafe void OnDismissScreen (global::Google.Ads.Mediation.IMediationInterstitialAdapter adapter)
+		{
+			if (id_onDismissScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_ == IntPtr.Zero)
+				id_onDismissScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "onDismissScreen", "(Lcom/google/ads/mediation/MediationInterstitialAdapter;)V");
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDismissScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_, new Android.Runtime.JValue (adapter));
+		}
 		static Delegate GetOnDismissScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_Handler ()
 		{
 			if (cb_onDismissScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_ == null)
@@ -64,6 +70,15 @@ namespace Google.Ads.Mediation {
 
 		static Delegate cb_onFailedToReceiveAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_Lcom_google_ads_AdRequest_ErrorCode_;
 		IntPtr id_onFailedToReceiveAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_Lcom_google_ads_AdRequest_ErrorCode_;
+		public unsafe void OnFailedToReceiveAd (global::Google.Ads.Mediation.IMediationInterstitialAdapter adapter, global::Google.Ads.AdRequest.ErrorCode errorCode)
+		{
+			if (id_onFailedToReceiveAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_Lcom_google_ads_AdRequest_ErrorCode_ == IntPtr.Zero)
+				id_onFailedToReceiveAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_Lcom_google_ads_AdRequest_ErrorCode_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "onFailedToReceiveAd", "(Lcom/google/ads/mediation/MediationInterstitialAdapter;Lcom/google/ads/AdRequest$ErrorCode;)V");
+			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [2];
+			__args [0] = new Android.Runtime.JValue (adapter);
+			__args [1] = new Android.Runtime.JValue (errorCode);
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onFailedToReceiveAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_Lcom_google_ads_AdRequest_ErrorCode_, __args);
+		}
 		static Delegate GetOnFailedToReceiveAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_Lcom_google_ads_AdRequest_ErrorCode_Handler ()
 		{
 			if (cb_onFailedToReceiveAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_Lcom_google_ads_AdRequest_ErrorCode_ == null)
@@ -81,6 +96,12 @@ namespace Google.Ads.Mediation {
 
 		static Delegate cb_onLeaveApplication_Lcom_google_ads_mediation_MediationInterstitialAdapter_;
 		IntPtr id_onLeaveApplication_Lcom_google_ads_mediation_MediationInterstitialAdapter_;
+		public unsafe void OnLeaveApplication (global::Google.Ads.Mediation.IMediationInterstitialAdapter adapter)
+		{
+			if (id_onLeaveApplication_Lcom_google_ads_mediation_MediationInterstitialAdapter_ == IntPtr.Zero)
+				id_onLeaveApplication_Lcom_google_ads_mediation_MediationInterstitialAdapter_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "onLeaveApplication", "(Lcom/google/ads/mediation/MediationInterstitialAdapter;)V");
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLeaveApplication_Lcom_google_ads_mediation_MediationInterstitialAdapter_, new Android.Runtime.JValue (adapter));
+		}
 		static Delegate GetOnLeaveApplication_Lcom_google_ads_mediation_MediationInterstitialAdapter_Handler ()
 		{
 			if (cb_onLeaveApplication_Lcom_google_ads_mediation_MediationInterstitialAdapter_ == null)
@@ -97,6 +118,12 @@ namespace Google.Ads.Mediation {
 
 		static Delegate cb_onPresentScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_;
 		IntPtr id_onPresentScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_;
+		public unsafe void OnPresentScreen (global::Google.Ads.Mediation.IMediationInterstitialAdapter adapter)
+		{
+			if (id_onPresentScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_ == IntPtr.Zero)
+				id_onPresentScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "onPresentScreen", "(Lcom/google/ads/mediation/MediationInterstitialAdapter;)V");
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onPresentScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_, new Android.Runtime.JValue (adapter));
+		}
 		static Delegate GetOnPresentScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_Handler ()
 		{
 			if (cb_onPresentScreen_Lcom_google_ads_mediation_MediationInterstitialAdapter_ == null)
@@ -113,6 +140,12 @@ namespace Google.Ads.Mediation {
 
 		static Delegate cb_onReceivedAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_;
 		IntPtr id_onReceivedAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_;
+		public unsafe void OnReceivedAd (global::Google.Ads.Mediation.IMediationInterstitialAdapter adapter)
+		{
+			if (id_onReceivedAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_ == IntPtr.Zero)
+				id_onReceivedAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "onReceivedAd", "(Lcom/google/ads/mediation/MediationInterstitialAdapter;)V");
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onReceivedAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_, new Android.Runtime.JValue (adapter));
+		}
 		static Delegate GetOnReceivedAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_Handler ()
 		{
 			if (cb_onReceivedAd_Lcom_google_ads_mediation_MediationInterstitialAdapter_ == null)

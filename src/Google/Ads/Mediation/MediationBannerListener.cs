@@ -54,6 +54,12 @@ namespace Google.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_onClick_Lcom_google_ads_mediation_MediationBannerAdapter_;
+		public unsafe void OnClick (global::Google.Ads.Mediation.IMediationBannerAdapter adapter)
+		{
+			if (id_onClick_Lcom_google_ads_mediation_MediationBannerAdapter_ == IntPtr.Zero)
+				id_onClick_Lcom_google_ads_mediation_MediationBannerAdapter_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "onClick", "(Lcom/google/ads/mediation/MediationBannerAdapter;)V");
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onClick_Lcom_google_ads_mediation_MediationBannerAdapter_, new Android.Runtime.JValue (adapter));
+		}
 
 		static Delegate cb_onDismissScreen_Lcom_google_ads_mediation_MediationBannerAdapter_;
 #pragma warning disable 0169
@@ -73,6 +79,12 @@ namespace Google.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_onDismissScreen_Lcom_google_ads_mediation_MediationBannerAdapter_;
+		public unsafe void OnDismissScreen (global::Google.Ads.Mediation.IMediationBannerAdapter adapter)
+		{
+			if (id_onDismissScreen_Lcom_google_ads_mediation_MediationBannerAdapter_ == IntPtr.Zero)
+				id_onDismissScreen_Lcom_google_ads_mediation_MediationBannerAdapter_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "onDismissScreen", "(Lcom/google/ads/mediation/MediationBannerAdapter;)V");
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDismissScreen_Lcom_google_ads_mediation_MediationBannerAdapter_, new Android.Runtime.JValue (adapter));
+		}
 
 		static Delegate cb_onFailedToReceiveAd_Lcom_google_ads_mediation_MediationBannerAdapter_Lcom_google_ads_AdRequest_ErrorCode_;
 #pragma warning disable 0169
@@ -93,6 +105,15 @@ namespace Google.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_onFailedToReceiveAd_Lcom_google_ads_mediation_MediationBannerAdapter_Lcom_google_ads_AdRequest_ErrorCode_;
+		public unsafe void OnFailedToReceiveAd (global::Google.Ads.Mediation.IMediationBannerAdapter adapter, global::Google.Ads.AdRequest.ErrorCode errorCode)
+		{
+			if (id_onFailedToReceiveAd_Lcom_google_ads_mediation_MediationBannerAdapter_Lcom_google_ads_AdRequest_ErrorCode_ == IntPtr.Zero)
+				id_onFailedToReceiveAd_Lcom_google_ads_mediation_MediationBannerAdapter_Lcom_google_ads_AdRequest_ErrorCode_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "onFailedToReceiveAd", "(Lcom/google/ads/mediation/MediationBannerAdapter;Lcom/google/ads/AdRequest$ErrorCode;)V");
+			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [2];
+			__args [0] = new Android.Runtime.JValue (adapter);
+			__args [1] = new Android.Runtime.JValue (errorCode);
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onFailedToReceiveAd_Lcom_google_ads_mediation_MediationBannerAdapter_Lcom_google_ads_AdRequest_ErrorCode_, __args);
+		}
 
 		static Delegate cb_onLeaveApplication_Lcom_google_ads_mediation_MediationBannerAdapter_;
 #pragma warning disable 0169
@@ -112,6 +133,12 @@ namespace Google.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_onLeaveApplication_Lcom_google_ads_mediation_MediationBannerAdapter_;
+		public unsafe void OnLeaveApplication (global::Google.Ads.Mediation.IMediationBannerAdapter adapter)
+		{
+			if (id_onLeaveApplication_Lcom_google_ads_mediation_MediationBannerAdapter_ == IntPtr.Zero)
+				id_onLeaveApplication_Lcom_google_ads_mediation_MediationBannerAdapter_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "onLeaveApplication", "(Lcom/google/ads/mediation/MediationBannerAdapter;)V");
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLeaveApplication_Lcom_google_ads_mediation_MediationBannerAdapter_, new Android.Runtime.JValue (adapter));
+		}
 
 		static Delegate cb_onPresentScreen_Lcom_google_ads_mediation_MediationBannerAdapter_;
 #pragma warning disable 0169
@@ -131,6 +158,12 @@ namespace Google.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_onPresentScreen_Lcom_google_ads_mediation_MediationBannerAdapter_;
+		public unsafe void OnPresentScreen (global::Google.Ads.Mediation.IMediationBannerAdapter adapter)
+		{
+			if (id_onPresentScreen_Lcom_google_ads_mediation_MediationBannerAdapter_ == IntPtr.Zero)
+				id_onPresentScreen_Lcom_google_ads_mediation_MediationBannerAdapter_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "onPresentScreen", "(Lcom/google/ads/mediation/MediationBannerAdapter;)V");
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onPresentScreen_Lcom_google_ads_mediation_MediationBannerAdapter_, new Android.Runtime.JValue (adapter));
+		}
 
 		static Delegate cb_onReceivedAd_Lcom_google_ads_mediation_MediationBannerAdapter_;
 #pragma warning disable 0169
@@ -150,6 +183,12 @@ namespace Google.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_onReceivedAd_Lcom_google_ads_mediation_MediationBannerAdapter_;
+		public unsafe void OnReceivedAd (global::Google.Ads.Mediation.IMediationBannerAdapter adapter)
+		{
+			if (id_onReceivedAd_Lcom_google_ads_mediation_MediationBannerAdapter_ == IntPtr.Zero)
+				id_onReceivedAd_Lcom_google_ads_mediation_MediationBannerAdapter_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "onReceivedAd", "(Lcom/google/ads/mediation/MediationBannerAdapter;)V");
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onReceivedAd_Lcom_google_ads_mediation_MediationBannerAdapter_, new Android.Runtime.JValue (adapter));
+		}
 
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/ads/mediation/MediationBannerListener");
 		protected override IntPtr ThresholdClass {

@@ -58,6 +58,18 @@ namespace Google.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_requestInterstitialAd_Lcom_google_ads_mediation_MediationInterstitialListener_Landroid_app_Activity_Lcom_google_ads_mediation_MediationServerParameters_Lcom_google_ads_mediation_MediationAdRequest_Lcom_google_ads_mediation_NetworkExtras_;
+		public unsafe void RequestInterstitialAd (global::Google.Ads.Mediation.IMediationInterstitialListener listener, global::Android.App.Activity activity, global::Java.Lang.Object serverParameters, global::Google.Ads.Mediation.MediationAdRequest mediationAdRequest, global::Java.Lang.Object networkExtras)
+		{
+			if (id_requestInterstitialAd_Lcom_google_ads_mediation_MediationInterstitialListener_Landroid_app_Activity_Lcom_google_ads_mediation_MediationServerParameters_Lcom_google_ads_mediation_MediationAdRequest_Lcom_google_ads_mediation_NetworkExtras_ == IntPtr.Zero)
+				id_requestInterstitialAd_Lcom_google_ads_mediation_MediationInterstitialListener_Landroid_app_Activity_Lcom_google_ads_mediation_MediationServerParameters_Lcom_google_ads_mediation_MediationAdRequest_Lcom_google_ads_mediation_NetworkExtras_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "requestInterstitialAd", "(Lcom/google/ads/mediation/MediationInterstitialListener;Landroid/app/Activity;Lcom/google/ads/mediation/MediationServerParameters;Lcom/google/ads/mediation/MediationAdRequest;Lcom/google/ads/mediation/NetworkExtras;)V");
+			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [5];
+			__args [0] = new Android.Runtime.JValue (listener);
+			__args [1] = new Android.Runtime.JValue (activity);
+			__args [2] = new Android.Runtime.JValue (serverParameters);
+			__args [3] = new Android.Runtime.JValue (mediationAdRequest);
+			__args [4] = new Android.Runtime.JValue (networkExtras);
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_requestInterstitialAd_Lcom_google_ads_mediation_MediationInterstitialListener_Landroid_app_Activity_Lcom_google_ads_mediation_MediationServerParameters_Lcom_google_ads_mediation_MediationAdRequest_Lcom_google_ads_mediation_NetworkExtras_, __args);
+		}
 
 		static Delegate cb_showInterstitial;
 #pragma warning disable 0169

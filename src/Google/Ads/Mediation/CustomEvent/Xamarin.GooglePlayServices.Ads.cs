@@ -641,6 +641,19 @@ namespace Google.Ads.Mediation {
 		#pragma warning restore 0169
 		
 		IntPtr id_requestBannerAd_Lcom_google_ads_mediation_MediationBannerListener_Landroid_app_Activity_Lcom_google_ads_mediation_MediationServerParameters_Lcom_google_ads_AdSize_Lcom_google_ads_mediation_MediationAdRequest_Lcom_google_ads_mediation_NetworkExtras_;
+		public unsafe void RequestBannerAd (global::Google.Ads.Mediation.IMediationBannerListener listener, global::Android.App.Activity activity, global::Java.Lang.Object serverParameters, global::Google.Ads.AdSize adSize, global::Google.Ads.Mediation.MediationAdRequest mediationAdRequest, global::Java.Lang.Object networkExtras)
+		{
+			if (id_requestBannerAd_Lcom_google_ads_mediation_MediationBannerListener_Landroid_app_Activity_Lcom_google_ads_mediation_MediationServerParameters_Lcom_google_ads_AdSize_Lcom_google_ads_mediation_MediationAdRequest_Lcom_google_ads_mediation_NetworkExtras_ == IntPtr.Zero)
+				id_requestBannerAd_Lcom_google_ads_mediation_MediationBannerListener_Landroid_app_Activity_Lcom_google_ads_mediation_MediationServerParameters_Lcom_google_ads_AdSize_Lcom_google_ads_mediation_MediationAdRequest_Lcom_google_ads_mediation_NetworkExtras_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "requestBannerAd", "(Lcom/google/ads/mediation/MediationBannerListener;Landroid/app/Activity;Lcom/google/ads/mediation/MediationServerParameters;Lcom/google/ads/AdSize;Lcom/google/ads/mediation/MediationAdRequest;Lcom/google/ads/mediation/NetworkExtras;)V");
+			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [6];
+			__args [0] = new Android.Runtime.JValue (listener);
+			__args [1] = new Android.Runtime.JValue (activity);
+			__args [2] = new Android.Runtime.JValue (serverParameters);
+			__args [3] = new Android.Runtime.JValue (adSize);
+			__args [4] = new Android.Runtime.JValue (mediationAdRequest);
+			__args [5] = new Android.Runtime.JValue (networkExtras);
+			Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_requestBannerAd_Lcom_google_ads_mediation_MediationBannerListener_Landroid_app_Activity_Lcom_google_ads_mediation_MediationServerParameters_Lcom_google_ads_AdSize_Lcom_google_ads_mediation_MediationAdRequest_Lcom_google_ads_mediation_NetworkExtras_, __args);
+		}
 		
 		/// <summary>
 		/// The banner adapter repeats the base adapter's members with its own delegate and method
