@@ -7,17 +7,10 @@ using Xunit;
 
 public class AdLoaderTests
 {
-	class Listener : AdListener
-	{
-		public string Seen = "";
-		public override void OnAdLoaded () => Seen += "loaded;";
-		public override void OnAdFailedToLoad (int errorCode) => Seen += "failed:" + errorCode + ";";
-	}
-
 	class Ads : Java.Lang.Object, NativeContentAd.IOnContentAdLoadedListener, NativeAppInstallAd.IOnAppInstallAdLoadedListener,
 		INativeCustomTemplateAdOnCustomTemplateAdLoadedListener, INativeCustomTemplateAdOnCustomClickListener
 	{
-		public Listener Events = new Listener ();
+		public AdsTests.RecordingListener Events = new AdsTests.RecordingListener ();
 		public void OnContentAdLoaded (NativeContentAd ad) => Events.Seen += "content:" + ad.Headline + ";";
 		public void OnAppInstallAdLoaded (NativeAppInstallAd ad) => Events.Seen += "app-install;";
 		public void OnCustomTemplateAdLoaded (INativeCustomTemplateAd ad) => Events.Seen += "template:" + ad.CustomTemplateId + ";";
@@ -56,5 +49,28 @@ public class AdLoaderTests
 		var (loader, ads) = NewLoader ("/6499/example/native");
 		loader.LoadAd (new PublisherAdRequest.Builder ().Build ());
 		Assert.Equal ("content:/6499/example/native;app-install;template:10063170;loaded;", ads.Events.Seen);
+	}
+
+	class CountingBuilder : AdLoader.Builder
+	{
+		public int ContentListeners;
+		public CountingBuilder (string unitId) : base (new Android.App.Activity (), unitId) { }
+		public override AdLoader.Builder ForContentAd (NativeContentAd.IOnContentAdLoadedListener listener)
+		{
+			ContentListeners++;
+			return base.ForContentAd (listener);
+		}
+	}
+
+	[Fact]
+	public void BuilderSubclassOverrideRunsAndItsBaseCallReachesTheJavaBuilder ()
+	{
+		var ads = new Ads ();
+		var builder = new CountingBuilder ("ca-app-pub-1/8");
+		builder.ForContentAd (ads);
+		JavaVM.Call (JavaVM.Of (builder), "forContentAd", "(Lcom/google/android/gms/ads/formats/NativeContentAd$OnContentAdLoadedListener;)Lcom/google/android/gms/ads/AdLoader$Builder;", JavaVM.Of (ads));
+		Assert.Equal (2, builder.ContentListeners);
+		builder.Build ().LoadAd (new AdRequest.Builder ().Build ());
+		Assert.Equal ("content:ca-app-pub-1/8;", ads.Events.Seen);
 	}
 }

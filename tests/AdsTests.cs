@@ -7,7 +7,7 @@ using Xunit;
 
 public class AdsTests
 {
-	class RecordingListener : AdListener
+	internal class RecordingListener : AdListener
 	{
 		public string Seen = "";
 		public override void OnAdLoaded () => Seen += "loaded;";
