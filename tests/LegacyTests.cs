@@ -23,7 +23,7 @@ public class LegacyTests
 	{
 		public string Seen = "";
 		public Java.Lang.Object Extras;
-		public View BannerView { get; } = JavaVM.Managed<View> (JavaVM.FindClass ("android/view/View").NewInstance ());
+		public View BannerView { get; } = MediationTests.NewView ();
 		public Java.Lang.Class AdditionalParametersType => null;
 		public Java.Lang.Class ServerParametersType => null;
 		public void Destroy () { }

@@ -11,7 +11,7 @@ using Xunit;
 
 public class MediationTests
 {
-	static View NewView () => JavaVM.Managed<View> (JavaVM.FindClass ("android/view/View").NewInstance ());
+	internal static View NewView () => JavaVM.Managed<View> (JavaVM.FindClass ("android/view/View").NewInstance ());
 
 	static JavaObject ServerParameters (string placement)
 	{

@@ -227,7 +227,7 @@ namespace Stubs.Vm
 			var sup = bound.IsInterface ? null : RegisterName (BoundBase (bound.BaseType)) ?? "java/lang/Object";
 			var jc = Define (name, sup, null, JavaInterfaces (bound).ToArray ());
 			jc.ManagedType = bound;
-			foreach (var r in RegisteredMembers (bound))
+			foreach (var (_, r) in RegisteredMethods (bound))
 				if (r.Name != ".ctor" && !string.IsNullOrEmpty (r.Signature))
 					jc.Members.TryAdd (r.Name + r.Signature, new JavaMember { Owner = jc, Name = r.Name, Signature = r.Signature });
 			return jc;
@@ -296,14 +296,6 @@ namespace Stubs.Vm
 				}
 				return registered.TryGetValue (name, out var found) ? found : new List<Type> ();
 			}
-		}
-
-		static IEnumerable<RegisterAttribute> RegisteredMembers (Type type)
-		{
-			const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
-			foreach (var m in type.GetMethods (all))
-				if (m.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r)
-					yield return r;
 		}
 
 		// --- instances and peers
@@ -379,11 +371,11 @@ namespace Stubs.Vm
 		/// <summary>A type's own methods with their [Register], which a property may carry for its getter.</summary>
 		static IEnumerable<(MethodInfo, RegisterAttribute)> RegisteredMethods (Type type)
 		{
-			const BindingFlags inst = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
-			foreach (var m in type.GetMethods (inst))
+			const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+			foreach (var m in type.GetMethods (all))
 				if (m.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r)
 					yield return (m, r);
-			foreach (var p in type.GetProperties (inst))
+			foreach (var p in type.GetProperties (all))
 				if (p.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r && p.GetMethod != null)
 					yield return (p.GetMethod, r);
 		}

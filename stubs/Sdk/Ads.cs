@@ -36,7 +36,7 @@ namespace Stubs.Sdk
 	/// <summary>An AdLoader or its Builder: the ad unit, the listener of each kind of native ad, the AdListener and the options.</summary>
 	public sealed class AdLoaderJ : JavaObject {
 		public string AdUnitId;
-		public JavaObject Context, ContentListener, AppInstallListener, AdListener, Options;
+		public JavaObject ContentListener, AppInstallListener, AdListener, Options;
 		public readonly Dictionary<string, (JavaObject Loaded, JavaObject Click)> Templates = new Dictionary<string, (JavaObject, JavaObject)> ();
 	}
 
@@ -45,6 +45,10 @@ namespace Stubs.Sdk
 		const string P = "com/google/android/gms/ads/";
 
 		static AdSizeJ Size (int w, int h) => new AdSizeJ { Width = w, Height = h, Class = JavaVM.FindClass (P + "AdSize") };
+
+		/// <summary>The app's request as the SDK hands it to a mediation adapter.</summary>
+		internal static MediationAdRequestJ MediationRequest (JavaObject adRequest) =>
+			new MediationAdRequestJ { Request = (AdRequestJ) adRequest, Class = JavaVM.FindClass ("stubs/sdk/MediationAdRequestImpl") };
 
 		/// <summary>What the banner view and the search ad view share: ad unit id, size, listener and lifecycle.</summary>
 		internal static JavaClass ViewMembers (JavaClass view) => view
@@ -109,6 +113,7 @@ namespace Stubs.Sdk
 				});
 
 			JavaVM.Define (P + "mediation/MediationAdRequest", null);
+			JavaVM.Define (P + "mediation/NetworkExtras", null);
 			JavaVM.Define ("stubs/sdk/MediationAdRequestImpl", "java/lang/Object", () => new MediationAdRequestJ (), P + "mediation/MediationAdRequest")
 				.Def<MediationAdRequestJ> ("getBirthday", "()Ljava/util/Date;", (o, a) => o.Request.Birthday)
 				.Def<MediationAdRequestJ> ("getGender", "()I", (o, a) => o.Request.Gender)
@@ -157,7 +162,7 @@ namespace Stubs.Sdk
 
 			const string F = "com/google/android/gms/ads/formats/", B = ")L" + P + "AdLoader$Builder;";
 			JavaVM.Define (P + "AdLoader$Builder", "java/lang/Object", () => new AdLoaderJ ())
-				.Set<AdLoaderJ> ("<init>", "(Landroid/content/Context;Ljava/lang/String;)V", (o, a) => { o.Context = (JavaObject) a [0]; o.AdUnitId = JavaVM.Str (a [1]); })
+				.Set<AdLoaderJ> ("<init>", "(Landroid/content/Context;Ljava/lang/String;)V", (o, a) => o.AdUnitId = JavaVM.Str (a [1]))
 				.Def<AdLoaderJ> ("forContentAd", "(L" + F + "NativeContentAd$OnContentAdLoadedListener;" + B, (o, a) => { o.ContentListener = (JavaObject) a [0]; return o; })
 				.Def<AdLoaderJ> ("forAppInstallAd", "(L" + F + "NativeAppInstallAd$OnAppInstallAdLoadedListener;" + B, (o, a) => { o.AppInstallListener = (JavaObject) a [0]; return o; })
 				.Def<AdLoaderJ> ("forCustomTemplateAd", "(Ljava/lang/String;L" + F + "NativeCustomTemplateAd$OnCustomTemplateAdLoadedListener;L" + F + "NativeCustomTemplateAd$OnCustomClickListener;" + B, (o, a) => {
@@ -167,7 +172,7 @@ namespace Stubs.Sdk
 				.Def<AdLoaderJ> ("withAdListener", "(L" + P + "AdListener;" + B, (o, a) => { o.AdListener = (JavaObject) a [0]; return o; })
 				.Def<AdLoaderJ> ("withNativeAdOptions", "(L" + F + "NativeAdOptions;" + B, (o, a) => { o.Options = (JavaObject) a [0]; return o; })
 				.Def<AdLoaderJ> ("build", "()L" + P + "AdLoader;", (o, a) => {
-					var loader = new AdLoaderJ { AdUnitId = o.AdUnitId, Context = o.Context, ContentListener = o.ContentListener, AppInstallListener = o.AppInstallListener,
+					var loader = new AdLoaderJ { AdUnitId = o.AdUnitId, ContentListener = o.ContentListener, AppInstallListener = o.AppInstallListener,
 						AdListener = o.AdListener, Options = o.Options, Class = JavaVM.FindClass (P + "AdLoader") };
 					foreach (var t in o.Templates)
 						loader.Templates.Add (t.Key, t.Value);

@@ -21,9 +21,9 @@ namespace Stubs.Sdk
 		public override string ToString () => Name;
 	}
 
-	/// <summary>The Java banner adapter: the request and extras it was last given, its view, and whether it was destroyed.</summary>
+	/// <summary>The Java banner adapter: the view of its last ad, and whether it was destroyed.</summary>
 	public sealed class LegacyAdapterJ : JavaObject {
-		public JavaObject Request, Extras, View;
+		public JavaObject View;
 		public bool Destroyed;
 	}
 
@@ -113,42 +113,30 @@ namespace Stubs.Sdk
 
 		public static MediationListenerJ CustomEventListener () => new MediationListenerJ { Class = JavaVM.FindClass ("stubs/sdk/LegacyCustomEventListenerImpl") };
 
-		/// <summary>A listener class that records each report by its name, a failure with its ErrorCode.</summary>
-		static JavaClass Recorder (string name, string iface, string adapter, params string[] reports)
-		{
-			var c = JavaVM.Define ("stubs/sdk/" + name + "Impl", "java/lang/Object", null, iface);
-			foreach (var m in reports)
-				c.Set<MediationListenerJ> (m, "(" + adapter + ")V", (o, a) => o.Reports.Add (m));
-			return c;
-		}
-
 		static void DefineMediation ()
 		{
 			JavaVM.Define (M + "MediationServerParameters");
-			foreach (var i in new [] { M + "MediationAdapter", M + "MediationBannerListener", M + "MediationInterstitialListener", M + "NetworkExtras",
-					"com/google/android/gms/ads/mediation/NetworkExtras", M + "customevent/CustomEventListener" })
+			foreach (var i in new [] { M + "MediationAdapter", M + "MediationBannerListener", M + "MediationInterstitialListener", M + "NetworkExtras", M + "customevent/CustomEventListener" })
 				JavaVM.Define (i, null);
 			JavaVM.Define (M + "MediationBannerAdapter", null, null, M + "MediationAdapter");
 			JavaVM.Define (M + "MediationInterstitialAdapter", null, null, M + "MediationAdapter");
 			JavaVM.Define (M + "EmptyNetworkExtras", "java/lang/Object", null, M + "NetworkExtras", "com/google/android/gms/ads/mediation/NetworkExtras");
 
 			var failed = "L" + P + "AdRequest$ErrorCode;)V";
-			Recorder ("LegacyBannerListener", M + "MediationBannerListener", "L" + M + "MediationBannerAdapter;", "onClick", "onDismissScreen", "onLeaveApplication", "onPresentScreen")
+			MediationJ.Recorder ("LegacyBannerListener", M + "MediationBannerListener", "L" + M + "MediationBannerAdapter;", "onClick", "onDismissScreen", "onLeaveApplication", "onPresentScreen")
 				.Set<MediationListenerJ> ("onFailedToReceiveAd", "(L" + M + "MediationBannerAdapter;" + failed, (o, a) => o.Reports.Add ("onFailedToReceiveAd:" + a [1]))
 				.Set<MediationListenerJ> ("onReceivedAd", "(L" + M + "MediationBannerAdapter;)V", (o, a) => {
 					o.Reports.Add ("onReceivedAd");
 					o.View = (JavaObject) JavaVM.Call ((JavaObject) a [0], "getBannerView", "()Landroid/view/View;");
 				});
-			Recorder ("LegacyInterstitialListener", M + "MediationInterstitialListener", "L" + M + "MediationInterstitialAdapter;", "onDismissScreen", "onLeaveApplication", "onPresentScreen", "onReceivedAd")
+			MediationJ.Recorder ("LegacyInterstitialListener", M + "MediationInterstitialListener", "L" + M + "MediationInterstitialAdapter;", "onDismissScreen", "onLeaveApplication", "onPresentScreen", "onReceivedAd")
 				.Set<MediationListenerJ> ("onFailedToReceiveAd", "(L" + M + "MediationInterstitialAdapter;" + failed, (o, a) => o.Reports.Add ("onFailedToReceiveAd:" + a [1]));
-			Recorder ("LegacyCustomEventListener", M + "customevent/CustomEventListener", "", "onDismissScreen", "onFailedToReceiveAd", "onLeaveApplication", "onPresentScreen");
+			MediationJ.Recorder ("LegacyCustomEventListener", M + "customevent/CustomEventListener", "", "onDismissScreen", "onFailedToReceiveAd", "onLeaveApplication", "onPresentScreen");
 
 			JavaVM.Define ("stubs/sdk/LegacyBannerAdapterImpl", "java/lang/Object", null, M + "MediationBannerAdapter")
 				.Set<LegacyAdapterJ> ("requestBannerAd", "(L" + M + "MediationBannerListener;" + Args + "L" + P + "AdSize;L" + M + "MediationAdRequest;L" + M + "NetworkExtras;)V", (o, a) => {
-					o.Request = (JavaObject) a [4];
-					o.Extras = (JavaObject) a [5];
 					o.View = JavaVM.FindClass ("android/view/View").NewInstance ();
-					if (o.Request == null)
+					if (a [4] == null)
 						JavaVM.Call ((JavaObject) a [0], "onFailedToReceiveAd", "(L" + M + "MediationBannerAdapter;" + failed, o,
 							JavaVM.FindClass (P + "AdRequest$ErrorCode").Lookup ("field:INVALID_REQUESTL" + P + "AdRequest$ErrorCode;").ReadField ());
 					else

@@ -22,9 +22,6 @@ namespace Stubs.Sdk
 		const string P = "com/google/android/gms/ads/", M = P + "mediation/", C = M + "customevent/";
 		const string Request = "L" + M + "MediationAdRequest;", Bundle = "Landroid/os/Bundle;", Context = "(Landroid/content/Context;";
 
-		static MediationAdRequestJ MediationRequest (JavaObject adRequest) =>
-			new MediationAdRequestJ { Request = (AdRequestJ) adRequest, Class = JavaVM.FindClass ("stubs/sdk/MediationAdRequestImpl") };
-
 		static MediationListenerJ Listener (string name) => new MediationListenerJ { Class = JavaVM.FindClass ("stubs/sdk/" + name + "Impl") };
 
 		/// <summary>The SDK asking a mediation banner adapter for a banner; gives the listener that records its reports.</summary>
@@ -32,7 +29,7 @@ namespace Stubs.Sdk
 		{
 			var listener = Listener ("MediationBannerListener");
 			JavaVM.Call (adapter, "requestBannerAd", Context + "L" + M + "MediationBannerListener;" + Bundle + "L" + P + "AdSize;" + Request + Bundle + ")V",
-				context, listener, serverParameters, size, MediationRequest (adRequest), null);
+				context, listener, serverParameters, size, AdsJavaSide.MediationRequest (adRequest), null);
 			return listener;
 		}
 
@@ -40,7 +37,7 @@ namespace Stubs.Sdk
 		{
 			var listener = Listener ("MediationInterstitialListener");
 			JavaVM.Call (adapter, "requestInterstitialAd", Context + "L" + M + "MediationInterstitialListener;" + Bundle + Request + Bundle + ")V",
-				context, listener, serverParameters, MediationRequest (adRequest), null);
+				context, listener, serverParameters, AdsJavaSide.MediationRequest (adRequest), null);
 			return listener;
 		}
 
@@ -49,7 +46,7 @@ namespace Stubs.Sdk
 		{
 			var listener = Listener ("CustomEventBannerListener");
 			JavaVM.Call (customEvent, "requestBannerAd", Context + "L" + C + "CustomEventBannerListener;Ljava/lang/String;L" + P + "AdSize;" + Request + Bundle + ")V",
-				context, listener, JavaVM.Str (serverParameter), size, MediationRequest (adRequest), null);
+				context, listener, JavaVM.Str (serverParameter), size, AdsJavaSide.MediationRequest (adRequest), null);
 			return listener;
 		}
 
@@ -57,7 +54,7 @@ namespace Stubs.Sdk
 		{
 			var listener = Listener ("CustomEventInterstitialListener");
 			JavaVM.Call (customEvent, "requestInterstitialAd", Context + "L" + C + "CustomEventInterstitialListener;Ljava/lang/String;" + Request + Bundle + ")V",
-				context, listener, JavaVM.Str (serverParameter), MediationRequest (adRequest), null);
+				context, listener, JavaVM.Str (serverParameter), AdsJavaSide.MediationRequest (adRequest), null);
 			return listener;
 		}
 
@@ -68,14 +65,19 @@ namespace Stubs.Sdk
 				JavaVM.Call (adapter, "showInterstitial", "()V");
 		}
 
-		/// <summary>A listener class that records each report by its name, the failure with its error code.</summary>
-		static JavaClass Recorder (string name, string iface, string adapter)
+		/// <summary>A listener class, taking an adapter argument or none, that records each of the reports by its name.</summary>
+		internal static JavaClass Recorder (string name, string iface, string adapter, params string[] reports)
 		{
 			var c = JavaVM.Define ("stubs/sdk/" + name + "Impl", "java/lang/Object", null, iface);
-			foreach (var m in new [] { "onAdClicked", "onAdClosed", "onAdLeftApplication", "onAdOpened" })
+			foreach (var m in reports)
 				c.Set<MediationListenerJ> (m, "(" + adapter + ")V", (o, a) => o.Reports.Add (m));
-			return c.Set<MediationListenerJ> ("onAdFailedToLoad", "(" + adapter + "I)V", (o, a) => o.Reports.Add ("onAdFailedToLoad:" + a [a.Length - 1]));
+			return c;
 		}
+
+		/// <summary>A listener that also records the failure with its error code.</summary>
+		static JavaClass Recorder (string name, string iface, string adapter) =>
+			Recorder (name, iface, adapter, "onAdClicked", "onAdClosed", "onAdLeftApplication", "onAdOpened")
+				.Set<MediationListenerJ> ("onAdFailedToLoad", "(" + adapter + "I)V", (o, a) => o.Reports.Add ("onAdFailedToLoad:" + a [a.Length - 1]));
 
 		static void Define ()
 		{

@@ -62,7 +62,7 @@ namespace Stubs.Sdk
 					Units.TryGetValue (unit, out var u);
 					o.Loaded = false;
 					o.Adapter = u as JavaObject;
-					o.Request = new MediationAdRequestJ { Request = (AdRequestJ) a [1], Class = JavaVM.FindClass ("stubs/sdk/MediationAdRequestImpl") };
+					o.Request = AdsJavaSide.MediationRequest ((JavaObject) a [1]);
 					if (u is (string type, int amount)) {
 						o.Reward = new RewardItemJ { Type = type, Amount = amount, Class = JavaVM.FindClass ("stubs/sdk/RewardItemImpl") };
 						o.Loaded = true;
