@@ -76,12 +76,14 @@ public class AdsTests
 			sender = s;
 			product = e.InAppPurchase.ProductId;
 			e.InAppPurchase.RecordResolution (InAppPurchase.ResolutionSuccess);
+			e.InAppPurchase.RecordPlayBillingResolution (1);
 		};
 		view.InAppPurchase += handler;
 		var purchase = PurchaseJ.Request ((AdViewJ) JavaVM.Of (view), "gems-100");
 		Assert.Same (view, sender);
 		Assert.Equal ("gems-100", product);
 		Assert.Equal (InAppPurchase.ResolutionSuccess, purchase.Resolution);
+		Assert.Equal (1, purchase.PlayBillingResolution);
 		view.InAppPurchase -= handler;
 		Assert.Null (((AdViewJ) JavaVM.Of (view)).InAppPurchaseListener);
 	}

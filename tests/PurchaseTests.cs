@@ -56,6 +56,10 @@ public class PurchaseTests
 		Assert.Equal (new [] { 0, 0, 0 }, new [] { request.BackgroundColor, request.HeaderTextColor, request.BorderThickness });
 		Assert.Null (request.CustomChannels);
 		Assert.Null (request.Query);
+		Assert.Null (request.FontFace);
+		Assert.Equal (0, request.HeaderTextSize);
+		Assert.Null (request.Location);
+		Assert.Equal (AdRequest.DeviceIdEmulator, SearchAdRequest.DeviceIdEmulator);
 
 		var java = (AdViewJ) JavaVM.New ("com/google/android/gms/ads/search/SearchAdView", "(Landroid/content/Context;)V", JavaVM.Of (new Android.App.Activity ()));
 		var listener = new Listener ();

@@ -11,7 +11,7 @@ namespace Stubs.Sdk
 {
 	public sealed class InAppPurchaseJ : JavaObject {
 		public string ProductId;
-		public int? Resolution;
+		public int? Resolution, PlayBillingResolution;
 	}
 
 	public sealed class InAppPurchaseResultJ : JavaObject {
@@ -56,7 +56,8 @@ namespace Stubs.Sdk
 			JavaVM.Define (P + "InAppPurchase", null);
 			JavaVM.Define ("stubs/sdk/InAppPurchaseImpl", "java/lang/Object", null, P + "InAppPurchase")
 				.Def<InAppPurchaseJ> ("getProductId", "()Ljava/lang/String;", (o, a) => JavaVM.Str (o.ProductId))
-				.Set<InAppPurchaseJ> ("recordResolution", "(I)V", (o, a) => o.Resolution = (int) a [0]);
+				.Set<InAppPurchaseJ> ("recordResolution", "(I)V", (o, a) => o.Resolution = (int) a [0])
+				.Set<InAppPurchaseJ> ("recordPlayBillingResolution", "(I)V", (o, a) => o.PlayBillingResolution = (int) a [0]);
 
 			JavaVM.Define (P + "InAppPurchaseResult", null);
 			JavaVM.Define ("stubs/sdk/InAppPurchaseResultImpl", "java/lang/Object", null, P + "InAppPurchaseResult")

@@ -1,7 +1,7 @@
 /*
  * Stand-in for the ads SDK's Java side of com/google/android/gms/ads/search: the SearchAdRequest that
  * its Builder builds and the SearchAdView. The builder has no setters, so a request holds the
- * defaults: no colours or border, and no channels or query. The view keeps its ad unit id, size
+ * defaults: no colours, border or font, and no channels or query. The view keeps its ad unit id, size
  * and listener and records its lifecycle, as the banner ad view does. No ad is served.
  */
 using Stubs.Vm;
@@ -14,11 +14,13 @@ namespace Stubs.Sdk
 
 		static void Define ()
 		{
-			var request = JavaVM.Define (P + "SearchAdRequest");
+			var request = JavaVM.Define (P + "SearchAdRequest")
+				.Field ("DEVICE_ID_EMULATOR", "Ljava/lang/String;", () => JavaVM.Str ("B3EEABB8EE11C2BE770B684D95219ECB"))
+				.Def ("getLocation", "()Landroid/location/Location;", (o, a) => null);
 			foreach (var name in new [] { "getAnchorTextColor", "getBackgroundColor", "getBackgroundGradientBottom", "getBackgroundGradientTop",
-					"getBorderColor", "getBorderThickness", "getBorderType", "getCallButtonColor", "getDescriptionTextColor", "getHeaderTextColor" })
+					"getBorderColor", "getBorderThickness", "getBorderType", "getCallButtonColor", "getDescriptionTextColor", "getHeaderTextColor", "getHeaderTextSize" })
 				request.Def (name, "()I", (o, a) => 0);
-			foreach (var name in new [] { "getCustomChannels", "getQuery" })
+			foreach (var name in new [] { "getCustomChannels", "getFontFace", "getQuery" })
 				request.Def (name, "()Ljava/lang/String;", (o, a) => null);
 			JavaVM.Define (P + "SearchAdRequest$Builder")
 				.Def ("<init>", "()V", (o, a) => null)
