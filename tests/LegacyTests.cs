@@ -17,8 +17,6 @@ public class LegacyTests
 		JavaVM.New ("com/google/ads/mediation/MediationAdRequest", "(Ljava/util/Date;Lcom/google/ads/AdRequest$Gender;Ljava/util/Set;ZLandroid/location/Location;)V",
 			JavaVM.Of (birthday), JavaVM.Of (AdRequest.Gender.Female), new JavaArray ("java/util/Set", keywords.Select (JavaVM.Str)), testing, JavaVM.Of (location));
 
-	static string Reports (MediationListenerJ listener) => string.Join (";", listener.Reports);
-
 	class Banner : Java.Lang.Object, IMediationBannerAdapter
 	{
 		public string Seen = "";
@@ -118,9 +116,9 @@ public class LegacyTests
 		var received = LegacyJavaSide.RequestBanner (JavaVM.Of (adapter), activity, JavaVM.Of (AdSize.IabMrect), NewRequest (true), null);
 		var failed = LegacyJavaSide.RequestBanner (JavaVM.Of (adapter), activity, JavaVM.Of (AdSize.Banner), NewRequest (false), null);
 		Assert.Equal ("True 300x250;False 320x50;", adapter.Seen);
-		Assert.Equal ("onReceivedAd", Reports (received));
+		Assert.Equal ("onReceivedAd", MediationTests.Reports (received));
 		Assert.Same (JavaVM.Of (adapter.BannerView), received.View);
-		Assert.Equal ("onFailedToReceiveAd:NO_FILL", Reports (failed));
+		Assert.Equal ("onFailedToReceiveAd:NO_FILL", MediationTests.Reports (failed));
 	}
 
 	[Fact]
@@ -129,7 +127,7 @@ public class LegacyTests
 		var adapter = JavaVM.Of (new Interstitial ());
 		var listener = LegacyJavaSide.RequestInterstitial (adapter, JavaVM.Of (new Activity ()), NewRequest (true), null);
 		LegacyJavaSide.Show (adapter, listener);
-		Assert.Equal ("onReceivedAd;onPresentScreen;onDismissScreen", Reports (listener));
+		Assert.Equal ("onReceivedAd;onPresentScreen;onDismissScreen", MediationTests.Reports (listener));
 	}
 
 	[Fact]
@@ -157,7 +155,7 @@ public class LegacyTests
 		wrapped.OnPresentScreen ();
 		wrapped.OnDismissScreen ();
 		wrapped.OnFailedToReceiveAd ();
-		Assert.Equal ("onPresentScreen;onDismissScreen;onFailedToReceiveAd", Reports (java));
+		Assert.Equal ("onPresentScreen;onDismissScreen;onFailedToReceiveAd", MediationTests.Reports (java));
 
 		var listener = new CustomEventListener ();
 		foreach (var m in new [] { "onPresentScreen", "onLeaveApplication", "onDismissScreen" })

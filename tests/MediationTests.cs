@@ -22,7 +22,7 @@ public class MediationTests
 
 	static JavaObject NewRequest () => JavaVM.Of (new AdRequest.Builder ().Build ());
 
-	static string Reports (MediationListenerJ listener) => string.Join (";", listener.Reports);
+	internal static string Reports (MediationListenerJ listener) => string.Join (";", listener.Reports);
 
 	class Banner : Java.Lang.Object, IMediationBannerAdapter
 	{

@@ -15,8 +15,6 @@ public class PurchaseTests
 		public void OnInAppPurchaseFinished (IInAppPurchaseResult result) => Finished = result;
 	}
 
-	class Listener : AdListener { }
-
 	[Fact]
 	public void SdkAsksADotNetPlayStoreListenerAndTellsItTheValidPurchaseFinished ()
 	{
@@ -62,7 +60,7 @@ public class PurchaseTests
 		Assert.Equal (AdRequest.DeviceIdEmulator, SearchAdRequest.DeviceIdEmulator);
 
 		var java = (AdViewJ) JavaVM.New ("com/google/android/gms/ads/search/SearchAdView", "(Landroid/content/Context;)V", JavaVM.Of (new Android.App.Activity ()));
-		var listener = new Listener ();
+		var listener = new AdsTests.RecordingListener ();
 		java.AdUnitId = "ca-app-pub-1/5";
 		java.AdSize = JavaVM.Of (AdSize.Banner);
 		java.AdListener = JavaVM.Of (listener);

@@ -43,6 +43,8 @@ namespace Stubs.Sdk
 	[JavaSide]
 	public static class AdsJavaSide {
 		const string P = "com/google/android/gms/ads/";
+		/// <summary>The emulator's device id that every request class gives for test ads.</summary>
+		internal const string EmulatorId = "B3EEABB8EE11C2BE770B684D95219ECB";
 
 		static AdSizeJ Size (int w, int h) => new AdSizeJ { Width = w, Height = h, Class = JavaVM.FindClass (P + "AdSize") };
 
@@ -97,7 +99,7 @@ namespace Stubs.Sdk
 				.Def ("onAdOpened", "()V", (o, a) => null);
 
 			JavaVM.Define (P + "AdRequest", "java/lang/Object", () => new AdRequestJ ())
-				.Field ("DEVICE_ID_EMULATOR", "Ljava/lang/String;", () => JavaVM.Str ("B3EEABB8EE11C2BE770B684D95219ECB"))
+				.Field ("DEVICE_ID_EMULATOR", "Ljava/lang/String;", () => JavaVM.Str (EmulatorId))
 				.Def<AdRequestJ> ("getBirthday", "()Ljava/util/Date;", (o, a) => o.Birthday)
 				.Def<AdRequestJ> ("getContentUrl", "()Ljava/lang/String;", (o, a) => JavaVM.Str (o.ContentUrl))
 				.Def<AdRequestJ> ("getGender", "()I", (o, a) => o.Gender)

@@ -31,7 +31,7 @@ namespace Stubs.Sdk
 		static void Define ()
 		{
 			JavaVM.Define (P + "PublisherAdRequest", "java/lang/Object", () => new PublisherAdRequestJ ())
-				.Field ("DEVICE_ID_EMULATOR", "Ljava/lang/String;", () => JavaVM.Str ("B3EEABB8EE11C2BE770B684D95219ECB"))
+				.Field ("DEVICE_ID_EMULATOR", "Ljava/lang/String;", () => JavaVM.Str (AdsJavaSide.EmulatorId))
 				.Static ("updateCorrelator", "()V", a => { Correlator++; return null; })
 				.Def<PublisherAdRequestJ> ("getBirthday", "()Ljava/util/Date;", (o, a) => o.Birthday)
 				.Def<PublisherAdRequestJ> ("getContentUrl", "()Ljava/lang/String;", (o, a) => JavaVM.Str (o.ContentUrl))

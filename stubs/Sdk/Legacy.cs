@@ -62,7 +62,7 @@ namespace Stubs.Sdk
 				size.Field (name, "L" + P + "AdSize;", () => new AdSizeJ { Width = w, Height = h, Class = JavaVM.FindClass (P + "AdSize") });
 
 			JavaVM.Define (P + "AdRequest")
-				.Field ("TEST_EMULATOR", "Ljava/lang/String;", () => JavaVM.Str ("B3EEABB8EE11C2BE770B684D95219ECB"));
+				.Field ("TEST_EMULATOR", "Ljava/lang/String;", () => JavaVM.Str (AdsJavaSide.EmulatorId));
 			Enum (P + "AdRequest$ErrorCode", "INTERNAL_ERROR", "INVALID_REQUEST", "NETWORK_ERROR", "NO_FILL");
 			Enum (P + "AdRequest$Gender", "UNKNOWN", "MALE", "FEMALE");
 

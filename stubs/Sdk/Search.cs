@@ -15,7 +15,7 @@ namespace Stubs.Sdk
 		static void Define ()
 		{
 			var request = JavaVM.Define (P + "SearchAdRequest")
-				.Field ("DEVICE_ID_EMULATOR", "Ljava/lang/String;", () => JavaVM.Str ("B3EEABB8EE11C2BE770B684D95219ECB"))
+				.Field ("DEVICE_ID_EMULATOR", "Ljava/lang/String;", () => JavaVM.Str (AdsJavaSide.EmulatorId))
 				.Def ("getLocation", "()Landroid/location/Location;", (o, a) => null);
 			foreach (var name in new [] { "getAnchorTextColor", "getBackgroundColor", "getBackgroundGradientBottom", "getBackgroundGradientTop",
 					"getBorderColor", "getBorderThickness", "getBorderType", "getCallButtonColor", "getDescriptionTextColor", "getHeaderTextColor", "getHeaderTextSize" })
