@@ -162,11 +162,11 @@ namespace Google.Ads.Mediation {
 
 	}
 
-	public class IntersitionalDismissScreenEventArgs : EventArgs {
+	public class InterstitialDismissScreenEventArgs : EventArgs {
 	
 		IMediationInterstitialAdapter adapter;
 		
-		public IntersitionalDismissScreenEventArgs (IMediationInterstitialAdapter adapter) {
+		public InterstitialDismissScreenEventArgs (IMediationInterstitialAdapter adapter) {
 			this.adapter = adapter;
 		}
 
@@ -175,12 +175,12 @@ namespace Google.Ads.Mediation {
 		}
 	}
 
-	public class IntersitionalFailedToReceiveAdEventArgs : EventArgs {
+	public class InterstitialFailedToReceiveAdEventArgs : EventArgs {
 	
 		IMediationInterstitialAdapter adapter;
 		AdRequest.ErrorCode errorCode;
 		
-		public IntersitionalFailedToReceiveAdEventArgs (IMediationInterstitialAdapter adapter, AdRequest.ErrorCode errorCode) {
+		public InterstitialFailedToReceiveAdEventArgs (IMediationInterstitialAdapter adapter, AdRequest.ErrorCode errorCode) {
 			this.adapter = adapter;
 			this.errorCode = errorCode;
 		}

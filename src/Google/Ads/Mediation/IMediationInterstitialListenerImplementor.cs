@@ -6,8 +6,8 @@ namespace Google.Ads.Mediation {
 	internal sealed class IMediationInterstitialListenerImplementor : Java.Lang.Object, IMediationInterstitialListener {
 		object sender;
 	
-		public EventHandler<IntersitionalDismissScreenEventArgs> OnDismissScreenHandler;
-		public EventHandler<IntersitionalFailedToReceiveAdEventArgs> OnFailedToReceiveAdHandler;
+		public EventHandler<InterstitialDismissScreenEventArgs> OnDismissScreenHandler;
+		public EventHandler<InterstitialFailedToReceiveAdEventArgs> OnFailedToReceiveAdHandler;
 		public EventHandler<InterstitialLeaveApplicationEventArgs> OnLeaveApplicationHandler;
 		public EventHandler<InterstitialPresentScreenEventArgs> OnPresentScreenHandler;
 		public EventHandler<InterstitialReceiveAdEventArgs> OnReceivedAdHandler;
@@ -24,16 +24,16 @@ namespace Google.Ads.Mediation {
 
 		public void OnDismissScreen (Google.Ads.Mediation.IMediationInterstitialAdapter adapter)
 		{
-			EventHandler<IntersitionalDismissScreenEventArgs> handler = this.OnDismissScreenHandler;
+			EventHandler<InterstitialDismissScreenEventArgs> handler = this.OnDismissScreenHandler;
 			if (handler != null)
-				handler (this.sender, new IntersitionalDismissScreenEventArgs (adapter));
+				handler (this.sender, new InterstitialDismissScreenEventArgs (adapter));
 		}
 
 		public void OnFailedToReceiveAd (Google.Ads.Mediation.IMediationInterstitialAdapter adapter, Google.Ads.AdRequest.ErrorCode errorCode)
 		{
-			EventHandler<IntersitionalFailedToReceiveAdEventArgs> handler = this.OnFailedToReceiveAdHandler;
+			EventHandler<InterstitialFailedToReceiveAdEventArgs> handler = this.OnFailedToReceiveAdHandler;
 			if (handler != null)
-				handler (this.sender, new IntersitionalFailedToReceiveAdEventArgs (adapter, errorCode));
+				handler (this.sender, new InterstitialFailedToReceiveAdEventArgs (adapter, errorCode));
 		}
 
 		public void OnLeaveApplication (Google.Ads.Mediation.IMediationInterstitialAdapter adapter)

@@ -22,8 +22,8 @@ namespace Android.Gms.Ads.Mediation {
 		public EventHandler<MediationInterstitialAdClosedEventArgs> OnAdClosedHandler;
 		public EventHandler<MediationInterstitialAdFailedToLoadEventArgs> OnAdFailedToLoadHandler;
 		public EventHandler<MediationInterstitialAdLeftApplicationEventArgs> OnAdLeftApplicationHandler;
-		public EventHandler<MediationInterstitialonAdLoadedEventArgs> OnAdLoadedHandler;
-		public EventHandler<MediationInterstitialononAdOpenedEventArgs> OnAdOpenedHandler;
+		public EventHandler<MediationInterstitialAdLoadedEventArgs> OnAdLoadedHandler;
+		public EventHandler<MediationInterstitialAdOpenedEventArgs> OnAdOpenedHandler;
 
 		public IMediationInterstitialListenerImplementor (object sender)
 			: base (
@@ -75,14 +75,14 @@ namespace Android.Gms.Ads.Mediation {
 		{
 			var __h = OnAdLoadedHandler;
 			if (__h != null)
-				__h (sender, new MediationInterstitialonAdLoadedEventArgs (adapter));
+				__h (sender, new MediationInterstitialAdLoadedEventArgs (adapter));
 		}
 
 		public void OnAdOpened (global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter adapter)
 		{
 			var __h = OnAdOpenedHandler;
 			if (__h != null)
-				__h (sender, new MediationInterstitialononAdOpenedEventArgs (adapter));
+				__h (sender, new MediationInterstitialAdOpenedEventArgs (adapter));
 		}
 
 		/// <summary>

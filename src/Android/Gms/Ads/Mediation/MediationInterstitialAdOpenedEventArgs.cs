@@ -8,8 +8,8 @@ using Android.Runtime;
 
 namespace Android.Gms.Ads.Mediation {
 
-	public class MediationInterstitialononAdOpenedEventArgs : EventArgs {
-		public MediationInterstitialononAdOpenedEventArgs (IMediationInterstitialAdapter adapter)
+	public class MediationInterstitialAdOpenedEventArgs : EventArgs {
+		public MediationInterstitialAdOpenedEventArgs (IMediationInterstitialAdapter adapter)
 		{
 			this.adapter = adapter;
 		}

@@ -8,8 +8,8 @@ using Android.Runtime;
 
 namespace Android.Gms.Ads.Mediation {
 
-	public class MediationInterstitialonAdLoadedEventArgs : EventArgs {
-		public MediationInterstitialonAdLoadedEventArgs (IMediationInterstitialAdapter adapter)
+	public class MediationInterstitialAdLoadedEventArgs : EventArgs {
+		public MediationInterstitialAdLoadedEventArgs (IMediationInterstitialAdapter adapter)
 		{
 			this.adapter = adapter;
 		}
