@@ -230,7 +230,7 @@ namespace Android.Gms.Ads.Mediation {
 		static void n_OnDestroy (IntPtr jnienv, IntPtr native__this)
 		{
 			Android.Gms.Ads.Mediation.IMediationBannerAdapter __this = global::Java.Lang.Object.GetObject <Android.Gms.Ads.Mediation.IMediationBannerAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((Android.Gms.Ads.Mediation.IMediationAdapter) __this).OnDestroy ();
+			__this.OnDestroy ();
 		}
 
 		public void OnDestroy ()
@@ -252,7 +252,7 @@ namespace Android.Gms.Ads.Mediation {
 		static void n_OnPause (IntPtr jnienv, IntPtr native__this)
 		{
 			Android.Gms.Ads.Mediation.IMediationBannerAdapter __this = global::Java.Lang.Object.GetObject <Android.Gms.Ads.Mediation.IMediationBannerAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((Android.Gms.Ads.Mediation.IMediationAdapter) __this).OnPause ();
+			__this.OnPause ();
 		}
 
 		public void OnPause ()
@@ -274,7 +274,7 @@ namespace Android.Gms.Ads.Mediation {
 		static void n_OnResume (IntPtr jnienv, IntPtr native__this)
 		{
 			Android.Gms.Ads.Mediation.IMediationBannerAdapter __this = global::Java.Lang.Object.GetObject <Android.Gms.Ads.Mediation.IMediationBannerAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((Android.Gms.Ads.Mediation.IMediationAdapter) __this).OnResume ();
+			__this.OnResume ();
 		}
 
 		public void OnResume ()

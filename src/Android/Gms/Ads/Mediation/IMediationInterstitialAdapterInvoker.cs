@@ -166,10 +166,8 @@ namespace Android.Gms.Ads.Mediation {
 
 		static void n_OnDestroy (IntPtr jnienv, IntPtr native__this)
 		{
-			// After the managed adapter is resolved, the call goes through IMediationAdapter; the
-			// cast throws InvalidCastException if the object does not implement that interface.
 			IMediationInterstitialAdapter __this = global::Java.Lang.Object.GetObject<Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((IMediationAdapter) __this).OnDestroy ();
+			__this.OnDestroy ();
 		}
 
 		IntPtr id_onDestroy;
@@ -192,7 +190,7 @@ namespace Android.Gms.Ads.Mediation {
 		static void n_OnPause (IntPtr jnienv, IntPtr native__this)
 		{
 			IMediationInterstitialAdapter __this = global::Java.Lang.Object.GetObject<Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((IMediationAdapter) __this).OnPause ();
+			__this.OnPause ();
 		}
 
 		IntPtr id_onPause;
@@ -215,7 +213,7 @@ namespace Android.Gms.Ads.Mediation {
 		static void n_OnResume (IntPtr jnienv, IntPtr native__this)
 		{
 			IMediationInterstitialAdapter __this = global::Java.Lang.Object.GetObject<Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((IMediationAdapter) __this).OnResume ();
+			__this.OnResume ();
 		}
 
 		IntPtr id_onResume;

@@ -19,7 +19,7 @@ namespace Android.Gms.Ads.Mediation.CustomEvent {
 		
 		public static new ICustomEventInterstitialListener GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return (ICustomEventInterstitialListener)  Java.Lang.Object.GetObject <ICustomEventInterstitialListener> (handle, transfer);
+			return Java.Lang.Object.GetObject <ICustomEventInterstitialListener> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -84,7 +84,7 @@ namespace Android.Gms.Ads.Mediation.CustomEvent {
 		static void n_OnAdClicked (IntPtr jnienv, IntPtr native__this)
 		{
 			Android.Gms.Ads.Mediation.CustomEvent.ICustomEventInterstitialListener __this = Java.Lang.Object.GetObject<Android.Gms.Ads.Mediation.CustomEvent.ICustomEventInterstitialListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((Android.Gms.Ads.Mediation.CustomEvent.ICustomEventListener) __this).OnAdClicked ();
+			__this.OnAdClicked ();
 		}
 #pragma warning restore 0169
 
@@ -108,7 +108,7 @@ namespace Android.Gms.Ads.Mediation.CustomEvent {
 		static void n_OnAdClosed (IntPtr jnienv, IntPtr native__this)
 		{
 			Android.Gms.Ads.Mediation.CustomEvent.ICustomEventInterstitialListener __this = Java.Lang.Object.GetObject<Android.Gms.Ads.Mediation.CustomEvent.ICustomEventInterstitialListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((Android.Gms.Ads.Mediation.CustomEvent.ICustomEventListener) __this).OnAdClosed ();
+			__this.OnAdClosed ();
 		}
 #pragma warning restore 0169
 
@@ -132,7 +132,7 @@ namespace Android.Gms.Ads.Mediation.CustomEvent {
 		static void n_OnAdFailedToLoad_I (IntPtr jnienv, IntPtr native__this, int errorCode)
 		{
 			Android.Gms.Ads.Mediation.CustomEvent.ICustomEventInterstitialListener __this = Java.Lang.Object.GetObject<Android.Gms.Ads.Mediation.CustomEvent.ICustomEventInterstitialListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((Android.Gms.Ads.Mediation.CustomEvent.ICustomEventListener) __this).OnAdFailedToLoad (errorCode);
+			__this.OnAdFailedToLoad (errorCode);
 		}
 #pragma warning restore 0169
 
@@ -158,7 +158,7 @@ namespace Android.Gms.Ads.Mediation.CustomEvent {
 		static void n_OnAdLeftApplication (IntPtr jnienv, IntPtr native__this)
 		{
 			Android.Gms.Ads.Mediation.CustomEvent.ICustomEventInterstitialListener __this = Java.Lang.Object.GetObject<Android.Gms.Ads.Mediation.CustomEvent.ICustomEventInterstitialListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((Android.Gms.Ads.Mediation.CustomEvent.ICustomEventListener) __this).OnAdLeftApplication ();
+			__this.OnAdLeftApplication ();
 		}
 #pragma warning restore 0169
 
@@ -182,7 +182,7 @@ namespace Android.Gms.Ads.Mediation.CustomEvent {
 		static void n_OnAdOpened (IntPtr jnienv, IntPtr native__this)
 		{
 			Android.Gms.Ads.Mediation.CustomEvent.ICustomEventInterstitialListener __this = Java.Lang.Object.GetObject<Android.Gms.Ads.Mediation.CustomEvent.ICustomEventInterstitialListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((Android.Gms.Ads.Mediation.CustomEvent.ICustomEventListener) __this).OnAdOpened ();
+			__this.OnAdOpened ();
 		}
 #pragma warning restore 0169
 
@@ -214,7 +214,7 @@ namespace Android.Gms.Ads.Mediation.CustomEvent {
 		
 		public static new ICustomEventListener GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return (ICustomEventListener)  Java.Lang.Object.GetObject <ICustomEventListener> (handle, transfer);
+			return Java.Lang.Object.GetObject <ICustomEventListener> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -497,7 +497,7 @@ namespace Android.Gms.Ads.Mediation {
 		
 		public static new IMediationAdRequest GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return (IMediationAdRequest)  Java.Lang.Object.GetObject <IMediationAdRequest> (handle, transfer);
+			return Java.Lang.Object.GetObject <IMediationAdRequest> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
