@@ -23,7 +23,7 @@ namespace Google.Ads {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads']/class[@name='AdSize']/field[@name='AUTO_HEIGHT']"
 		[global::Android.Runtime.Register ("AUTO_HEIGHT")]
-		public const int AutoHeight = (int) -2;
+		public const int AutoHeight = -2;
 
 		static IntPtr IAB_BANNER_jfieldId;
 
@@ -79,15 +79,15 @@ namespace Google.Ads {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads']/class[@name='AdSize']/field[@name='LANDSCAPE_AD_HEIGHT']"
 		[global::Android.Runtime.Register ("LANDSCAPE_AD_HEIGHT")]
-		public const int LandscapeAdHeight = (int) 32;
+		public const int LandscapeAdHeight = 32;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads']/class[@name='AdSize']/field[@name='LARGE_AD_HEIGHT']"
 		[global::Android.Runtime.Register ("LARGE_AD_HEIGHT")]
-		public const int LargeAdHeight = (int) 90;
+		public const int LargeAdHeight = 90;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads']/class[@name='AdSize']/field[@name='PORTRAIT_AD_HEIGHT']"
 		[global::Android.Runtime.Register ("PORTRAIT_AD_HEIGHT")]
-		public const int PortraitAdHeight = (int) 50;
+		public const int PortraitAdHeight = 50;
 
 		static IntPtr SMART_BANNER_jfieldId;
 
@@ -104,7 +104,7 @@ namespace Google.Ads {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads']/class[@name='AdSize']/field[@name='FULL_WIDTH']"
 		[global::Android.Runtime.Register ("FULL_WIDTH")]
-		public const int FullWidth = (int) -1;
+		public const int FullWidth = -1;
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {

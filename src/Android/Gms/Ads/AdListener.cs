@@ -117,7 +117,7 @@ namespace Android.Gms.Ads
 				// GetType() is MyListener, not AdListener, so the else branch calls AdListener's
 				// Java method non-virtually. A virtual call would find the override in
 				// MyListener's Java class, come back into MyListener.OnAdClosed and repeat.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onAdClosed);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAdClosed", "()V"));
@@ -155,7 +155,7 @@ namespace Android.Gms.Ads
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (errorCode);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onAdFailedToLoad_I, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAdFailedToLoad", "(I)V"), __args);
@@ -190,7 +190,7 @@ namespace Android.Gms.Ads
 				// Same dispatch rule as OnAdClosed; in the non-virtual branch the method ID is
 				// fetched from ThresholdClass on each call instead of coming from
 				// id_onAdLeftApplication.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onAdLeftApplication);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAdLeftApplication", "()V"));
@@ -222,7 +222,7 @@ namespace Android.Gms.Ads
 			if (id_onAdLoaded == IntPtr.Zero)
 				id_onAdLoaded = JNIEnv.GetMethodID (class_ref, "onAdLoaded", "()V");
 			try {
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onAdLoaded);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAdLoaded", "()V"));
@@ -254,7 +254,7 @@ namespace Android.Gms.Ads
 			if (id_onAdOpened == IntPtr.Zero)
 				id_onAdOpened = JNIEnv.GetMethodID (class_ref, "onAdOpened", "()V");
 			try {
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onAdOpened);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAdOpened", "()V"));

@@ -100,7 +100,7 @@ namespace Android.Gms.Ads
 				id_loadAd_Lcom_google_android_gms_ads_AdRequest_ = JNIEnv.GetMethodID (class_ref, "loadAd", "(Lcom/google/android/gms/ads/AdRequest;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (adRequest);
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_loadAd_Lcom_google_android_gms_ads_AdRequest_, __args);
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAd", "(Lcom/google/android/gms/ads/AdRequest;)V"), __args);
@@ -137,7 +137,7 @@ namespace Android.Gms.Ads
 				id_loadAd_Lcom_google_android_gms_ads_doubleclick_PublisherAdRequest_ = JNIEnv.GetMethodID (class_ref, "loadAd", "(Lcom/google/android/gms/ads/doubleclick/PublisherAdRequest;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (publisherAdRequest);
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_loadAd_Lcom_google_android_gms_ads_doubleclick_PublisherAdRequest_, __args);
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAd", "(Lcom/google/android/gms/ads/doubleclick/PublisherAdRequest;)V"), __args);
@@ -173,9 +173,9 @@ namespace Android.Gms.Ads
 					JValue* __args = stackalloc JValue [2];
 					__args [0] = new JValue (context);
 					__args [1] = new JValue (native_adUnitID);
-					if (((object) this).GetType () != typeof (Builder)) {
+					if (GetType () != typeof (Builder)) {
 						SetHandle (
-								JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/content/Context;Ljava/lang/String;)V", __args),
+								JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Ljava/lang/String;)V", __args),
 								JniHandleOwnership.TransferLocalRef);
 						JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Ljava/lang/String;)V", __args);
 						return;
@@ -258,7 +258,7 @@ namespace Android.Gms.Ads
 					// GetObject take it over, so the returned AdLoader wrapper owns it. A subclass
 					// MyBuilder calling base.Build() goes to the else branch instead and runs
 					// build on AdLoader$Builder non-virtually.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/google/android/gms/ads/AdLoader;")), JniHandleOwnership.TransferLocalRef);
@@ -288,8 +288,7 @@ namespace Android.Gms.Ads
 			{
 				global::Android.Gms.Ads.AdLoader.Builder __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.Gms.Ads.Formats.NativeAppInstallAd.IOnAppInstallAdLoadedListener listener = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Formats.NativeAppInstallAd.IOnAppInstallAdLoadedListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ForAppInstallAd (listener));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.ForAppInstallAd (listener));
 			}
 			#pragma warning restore 0169
 
@@ -303,7 +302,7 @@ namespace Android.Gms.Ads
 					id_forAppInstallAd_Lcom_google_android_gms_ads_formats_NativeAppInstallAd_OnAppInstallAdLoadedListener_ = JNIEnv.GetMethodID (class_ref, "forAppInstallAd", "(Lcom/google/android/gms/ads/formats/NativeAppInstallAd$OnAppInstallAdLoadedListener;)Lcom/google/android/gms/ads/AdLoader$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallObjectMethod (Handle, id_forAppInstallAd_Lcom_google_android_gms_ads_formats_NativeAppInstallAd_OnAppInstallAdLoadedListener_, __args), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forAppInstallAd", "(Lcom/google/android/gms/ads/formats/NativeAppInstallAd$OnAppInstallAdLoadedListener;)Lcom/google/android/gms/ads/AdLoader$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -326,8 +325,7 @@ namespace Android.Gms.Ads
 			{
 				global::Android.Gms.Ads.AdLoader.Builder __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.Gms.Ads.Formats.NativeContentAd.IOnContentAdLoadedListener listener = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Formats.NativeContentAd.IOnContentAdLoadedListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ForContentAd (listener));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.ForContentAd (listener));
 			}
 			#pragma warning restore 0169
 
@@ -341,7 +339,7 @@ namespace Android.Gms.Ads
 					id_forContentAd_Lcom_google_android_gms_ads_formats_NativeContentAd_OnContentAdLoadedListener_ = JNIEnv.GetMethodID (class_ref, "forContentAd", "(Lcom/google/android/gms/ads/formats/NativeContentAd$OnContentAdLoadedListener;)Lcom/google/android/gms/ads/AdLoader$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallObjectMethod (Handle, id_forContentAd_Lcom_google_android_gms_ads_formats_NativeContentAd_OnContentAdLoadedListener_, __args), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forContentAd", "(Lcom/google/android/gms/ads/formats/NativeContentAd$OnContentAdLoadedListener;)Lcom/google/android/gms/ads/AdLoader$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -368,8 +366,7 @@ namespace Android.Gms.Ads
 				string templateId = JNIEnv.GetString (native_templateId, JniHandleOwnership.DoNotTransfer);
 				global::Android.Gms.Ads.Formats.INativeCustomTemplateAdOnCustomTemplateAdLoadedListener adLoadedListener = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Formats.INativeCustomTemplateAdOnCustomTemplateAdLoadedListener> (native_adLoadedListener, JniHandleOwnership.DoNotTransfer);
 				global::Android.Gms.Ads.Formats.INativeCustomTemplateAdOnCustomClickListener customClickListener = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Formats.INativeCustomTemplateAdOnCustomClickListener> (native_customClickListener, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ForCustomTemplateAd (templateId, adLoadedListener, customClickListener));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.ForCustomTemplateAd (templateId, adLoadedListener, customClickListener));
 			}
 			#pragma warning restore 0169
 
@@ -387,7 +384,7 @@ namespace Android.Gms.Ads
 					__args [0] = new JValue (native_templateId);
 					__args [1] = new JValue (adLoadedListener);
 					__args [2] = new JValue (customClickListener);
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallObjectMethod (Handle, id_forCustomTemplateAd_Ljava_lang_String_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomTemplateAdLoadedListener_Lcom_google_android_gms_ads_formats_NativeCustomTemplateAd_OnCustomClickListener_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forCustomTemplateAd", "(Ljava/lang/String;Lcom/google/android/gms/ads/formats/NativeCustomTemplateAd$OnCustomTemplateAdLoadedListener;Lcom/google/android/gms/ads/formats/NativeCustomTemplateAd$OnCustomClickListener;)Lcom/google/android/gms/ads/AdLoader$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -414,8 +411,7 @@ namespace Android.Gms.Ads
 			{
 				global::Android.Gms.Ads.AdLoader.Builder __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.Gms.Ads.AdListener listener = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.WithAdListener (listener));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.WithAdListener (listener));
 			}
 			#pragma warning restore 0169
 
@@ -429,7 +425,7 @@ namespace Android.Gms.Ads
 					id_withAdListener_Lcom_google_android_gms_ads_AdListener_ = JNIEnv.GetMethodID (class_ref, "withAdListener", "(Lcom/google/android/gms/ads/AdListener;)Lcom/google/android/gms/ads/AdLoader$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallObjectMethod (Handle, id_withAdListener_Lcom_google_android_gms_ads_AdListener_, __args), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withAdListener", "(Lcom/google/android/gms/ads/AdListener;)Lcom/google/android/gms/ads/AdLoader$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -452,8 +448,7 @@ namespace Android.Gms.Ads
 			{
 				global::Android.Gms.Ads.AdLoader.Builder __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.Gms.Ads.Formats.NativeAdOptions options = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Formats.NativeAdOptions> (native_options, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.WithNativeAdOptions (options));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.WithNativeAdOptions (options));
 			}
 			#pragma warning restore 0169
 
@@ -467,7 +462,7 @@ namespace Android.Gms.Ads
 					id_withNativeAdOptions_Lcom_google_android_gms_ads_formats_NativeAdOptions_ = JNIEnv.GetMethodID (class_ref, "withNativeAdOptions", "(Lcom/google/android/gms/ads/formats/NativeAdOptions;)Lcom/google/android/gms/ads/AdLoader$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (options);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallObjectMethod (Handle, id_withNativeAdOptions_Lcom_google_android_gms_ads_formats_NativeAdOptions_, __args), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdLoader.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withNativeAdOptions", "(Lcom/google/android/gms/ads/formats/NativeAdOptions;)Lcom/google/android/gms/ads/AdLoader$Builder;"), __args), JniHandleOwnership.TransferLocalRef);

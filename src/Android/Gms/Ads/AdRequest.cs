@@ -22,34 +22,34 @@ namespace Android.Gms.Ads {
 		private static global::System.IntPtr DEVICE_ID_EMULATOR_jfieldId;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdRequest']/field[@name='ERROR_CODE_INTERNAL_ERROR']"
 		[global::Android.Runtime.Register ("ERROR_CODE_INTERNAL_ERROR")]
-		public const int ErrorCodeInternalError = (int) 0;
+		public const int ErrorCodeInternalError = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdRequest']/field[@name='ERROR_CODE_INVALID_REQUEST']"
 		[global::Android.Runtime.Register ("ERROR_CODE_INVALID_REQUEST")]
-		public const int ErrorCodeInvalidRequest = (int) 1;
+		public const int ErrorCodeInvalidRequest = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdRequest']/field[@name='ERROR_CODE_NETWORK_ERROR']"
 		[global::Android.Runtime.Register ("ERROR_CODE_NETWORK_ERROR")]
-		public const int ErrorCodeNetworkError = (int) 2;
+		public const int ErrorCodeNetworkError = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdRequest']/field[@name='ERROR_CODE_NO_FILL']"
 		[global::Android.Runtime.Register ("ERROR_CODE_NO_FILL")]
-		public const int ErrorCodeNoFill = (int) 3;
+		public const int ErrorCodeNoFill = 3;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdRequest']/field[@name='GENDER_FEMALE']"
 		[global::Android.Runtime.Register ("GENDER_FEMALE")]
-		public const int GenderFemale = (int) 2;
+		public const int GenderFemale = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdRequest']/field[@name='GENDER_MALE']"
 		[global::Android.Runtime.Register ("GENDER_MALE")]
-		public const int GenderMale = (int) 1;
+		public const int GenderMale = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdRequest']/field[@name='GENDER_UNKNOWN']"
 		[global::Android.Runtime.Register ("GENDER_UNKNOWN")]
-		public const int GenderUnknown = (int) 0;
+		public const int GenderUnknown = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdRequest']/field[@name='MAX_CONTENT_URL_LENGTH']"
 		[global::Android.Runtime.Register ("MAX_CONTENT_URL_LENGTH")]
-		public const int MaxContentUrlLength = (int) 512;
+		public const int MaxContentUrlLength = 512;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdRequest']/field[@name='DEVICE_ID_EMULATOR']"
 		[global::Android.Runtime.Register ("DEVICE_ID_EMULATOR")]
@@ -114,8 +114,7 @@ namespace Android.Gms.Ads {
 				try {
 					// GetObject wraps the returned Java Date in a managed object and, with
 					// TransferLocalRef, takes ownership of the local reference.
-					global::Java.Util.Date __ret = global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallObjectMethod (Handle, id_getBirthday), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallObjectMethod (Handle, id_getBirthday), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -179,8 +178,7 @@ namespace Android.Gms.Ads {
 				try {
 					// Handled like Birthday: one Java call per read, and the returned Location
 					// reference is owned and wrapped by GetObject.
-					global::Android.Locations.Location __ret = global::Java.Lang.Object.GetObject<global::Android.Locations.Location> (JNIEnv.CallObjectMethod (Handle, id_getLocation), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Android.Locations.Location> (JNIEnv.CallObjectMethod (Handle, id_getLocation), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -278,8 +276,7 @@ namespace Android.Gms.Ads {
 				if (id_build == IntPtr.Zero)
 					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/google/android/gms/ads/AdRequest;");
 				try {
-					global::Android.Gms.Ads.AdRequest __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdRequest> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdRequest> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -17,10 +17,10 @@ namespace Android.Gms.Ads {
 	public sealed class AdSize : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdSize']/field[@name='AUTO_HEIGHT']"
 		[global::Android.Runtime.Register ("AUTO_HEIGHT")]
-		public const int AutoHeight = (int) -2;
+		public const int AutoHeight = -2;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdSize']/field[@name='FULL_WIDTH']"
 		[global::Android.Runtime.Register ("FULL_WIDTH")]
-		public const int FullWidth = (int) -1;
+		public const int FullWidth = -1;
 		/// <summary>
 		/// One field-ID cache per predefined size, each zero until its property is first read. Each
 		/// property touches only its own ID.

@@ -59,8 +59,7 @@ namespace Android.Gms.Ads {
 				if (id_getAdListener == IntPtr.Zero)
 					id_getAdListener = JNIEnv.GetMethodID (class_ref, "getAdListener", "()Lcom/google/android/gms/ads/AdListener;");
 				try {
-					global::Android.Gms.Ads.AdListener __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdListener> (JNIEnv.CallObjectMethod (Handle, id_getAdListener), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdListener> (JNIEnv.CallObjectMethod (Handle, id_getAdListener), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -80,8 +79,7 @@ namespace Android.Gms.Ads {
 				if (id_getAdSize == IntPtr.Zero)
 					id_getAdSize = JNIEnv.GetMethodID (class_ref, "getAdSize", "()Lcom/google/android/gms/ads/AdSize;");
 				try {
-					global::Android.Gms.Ads.AdSize __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdSize> (JNIEnv.CallObjectMethod (Handle, id_getAdSize), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdSize> (JNIEnv.CallObjectMethod (Handle, id_getAdSize), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -120,8 +118,7 @@ namespace Android.Gms.Ads {
 				if (id_getInAppPurchaseListener == IntPtr.Zero)
 					id_getInAppPurchaseListener = JNIEnv.GetMethodID (class_ref, "getInAppPurchaseListener", "()Lcom/google/android/gms/ads/purchase/InAppPurchaseListener;");
 				try {
-					global::Android.Gms.Ads.Purchase.IInAppPurchaseListener __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Purchase.IInAppPurchaseListener> (JNIEnv.CallObjectMethod (Handle, id_getInAppPurchaseListener), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Purchase.IInAppPurchaseListener> (JNIEnv.CallObjectMethod (Handle, id_getInAppPurchaseListener), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

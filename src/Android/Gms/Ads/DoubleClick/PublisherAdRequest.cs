@@ -27,19 +27,19 @@ namespace Android.Gms.Ads.DoubleClick {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.doubleclick']/class[@name='PublisherAdRequest']/field[@name='ERROR_CODE_INTERNAL_ERROR']"
 		[Register ("ERROR_CODE_INTERNAL_ERROR")]
-		public const int ErrorCodeInternalError = (int) 0;
+		public const int ErrorCodeInternalError = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.doubleclick']/class[@name='PublisherAdRequest']/field[@name='ERROR_CODE_INVALID_REQUEST']"
 		[Register ("ERROR_CODE_INVALID_REQUEST")]
-		public const int ErrorCodeInvalidRequest = (int) 1;
+		public const int ErrorCodeInvalidRequest = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.doubleclick']/class[@name='PublisherAdRequest']/field[@name='ERROR_CODE_NETWORK_ERROR']"
 		[Register ("ERROR_CODE_NETWORK_ERROR")]
-		public const int ErrorCodeNetworkError = (int) 2;
+		public const int ErrorCodeNetworkError = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.doubleclick']/class[@name='PublisherAdRequest']/field[@name='ERROR_CODE_NO_FILL']"
 		[Register ("ERROR_CODE_NO_FILL")]
-		public const int ErrorCodeNoFill = (int) 3;
+		public const int ErrorCodeNoFill = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.doubleclick']/class[@name='PublisherAdRequest']/field[@name='DEVICE_ID_EMULATOR']"
 		static IntPtr DEVICE_ID_EMULATOR_jfieldId;
@@ -59,15 +59,15 @@ namespace Android.Gms.Ads.DoubleClick {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.doubleclick']/class[@name='PublisherAdRequest']/field[@name='GENDER_FEMALE']"
 		[Register ("GENDER_FEMALE")]
-		public const int GenderFemale = (int) 2;
+		public const int GenderFemale = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.doubleclick']/class[@name='PublisherAdRequest']/field[@name='GENDER_MALE']"
 		[Register ("GENDER_MALE")]
-		public const int GenderMale = (int) 1;
+		public const int GenderMale = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.doubleclick']/class[@name='PublisherAdRequest']/field[@name='GENDER_UNKNOWN']"
 		[Register ("GENDER_UNKNOWN")]
-		public const int GenderUnknown = (int) 0;
+		public const int GenderUnknown = 0;
 
 		/// <summary>
 		/// class_ref looks the class up only while java_class_handle is still zero; FindClass

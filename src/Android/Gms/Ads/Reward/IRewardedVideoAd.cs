@@ -96,8 +96,7 @@ namespace Android.Gms.Ads.Reward
 		static bool n_IsLoaded (IntPtr jnienv, IntPtr native__this)
 		{
 			Android.Gms.Ads.Reward.IRewardedVideoAd __this = Java.Lang.Object.GetObject<Android.Gms.Ads.Reward.IRewardedVideoAd> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.IsLoaded;
-			return __ret;
+			return __this.IsLoaded;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads.reward']/interface[@name='RewardedVideoAd']/method[@name='isLoaded' and count(parameter)=0]"

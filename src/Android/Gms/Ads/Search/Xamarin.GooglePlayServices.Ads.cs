@@ -125,25 +125,25 @@ namespace Android.Gms.Ads.Search {
 	public sealed partial class SearchAdRequest : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.search']/class[@name='SearchAdRequest']/field[@name='BORDER_TYPE_NONE']"
 		[Register ("BORDER_TYPE_NONE")]
-		public const int BorderTypeNone = (int) 0;
+		public const int BorderTypeNone = 0;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.search']/class[@name='SearchAdRequest']/field[@name='BORDER_TYPE_DASHED']"
 		[Register ("BORDER_TYPE_DASHED")]
-		public const int BorderTypeDashed = (int) 1;
+		public const int BorderTypeDashed = 1;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.search']/class[@name='SearchAdRequest']/field[@name='BORDER_TYPE_DOTTED']"
 		[Register ("BORDER_TYPE_DOTTED")]
-		public const int BorderTypeDotted = (int) 2;
+		public const int BorderTypeDotted = 2;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.search']/class[@name='SearchAdRequest']/field[@name='BORDER_TYPE_SOLID']"
 		[Register ("BORDER_TYPE_SOLID")]
-		public const int BorderTypeSolid = (int) 3;
+		public const int BorderTypeSolid = 3;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.search']/class[@name='SearchAdRequest']/field[@name='CALL_BUTTON_COLOR_DARK']"
 		[Register ("CALL_BUTTON_COLOR_DARK")]
-		public const int CallButtonColorDark = (int) 2;
+		public const int CallButtonColorDark = 2;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.search']/class[@name='SearchAdRequest']/field[@name='CALL_BUTTON_COLOR_LIGHT']"
 		[Register ("CALL_BUTTON_COLOR_LIGHT")]
-		public const int CallButtonColorLight = (int) 0;
+		public const int CallButtonColorLight = 0;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.search']/class[@name='SearchAdRequest']/field[@name='CALL_BUTTON_COLOR_MEDIUM']"
 		[Register ("CALL_BUTTON_COLOR_MEDIUM")]
-		public const int CallButtonColorMedium = (int) 1;
+		public const int CallButtonColorMedium = 1;
 		static IntPtr DEVICE_ID_EMULATOR_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.search']/class[@name='SearchAdRequest']/field[@name='DEVICE_ID_EMULATOR']"
@@ -159,16 +159,16 @@ namespace Android.Gms.Ads.Search {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.search']/class[@name='SearchAdRequest']/field[@name='ERROR_CODE_INTERNAL_ERROR']"
 		[Register ("ERROR_CODE_INTERNAL_ERROR")]
-		public const int ErrorCodeInternalError = (int) 0;
+		public const int ErrorCodeInternalError = 0;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.search']/class[@name='SearchAdRequest']/field[@name='ERROR_CODE_INVALID_REQUEST']"
 		[Register ("ERROR_CODE_INVALID_REQUEST")]
-		public const int ErrorCodeInvalidRequest = (int) 1;
+		public const int ErrorCodeInvalidRequest = 1;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.search']/class[@name='SearchAdRequest']/field[@name='ERROR_CODE_NETWORK_ERROR']"
 		[Register ("ERROR_CODE_NETWORK_ERROR")]
-		public const int ErrorCodeNetworkError = (int) 2;
+		public const int ErrorCodeNetworkError = 2;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.ads.search']/class[@name='SearchAdRequest']/field[@name='ERROR_CODE_NO_FILL']"
 		[Register ("ERROR_CODE_NO_FILL")]
-		public const int ErrorCodeNoFill = (int) 3;
+		public const int ErrorCodeNoFill = 3;
 		internal static IntPtr java_class_handle;
 		internal new static IntPtr class_ref {
 			get {
@@ -434,11 +434,10 @@ namespace Android.Gms.Ads.Search {
 
 				try {
 					if (GetType () != typeof (Builder)) {
-						var __subclassArgs = new JValue [0];
 						SetHandle (
 								JNIEnv.StartCreateInstance (GetType (), "()V"),
 								JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance (Handle, "()V", __subclassArgs);
+						JNIEnv.FinishCreateInstance (Handle, "()V");
 						return;
 					}
 

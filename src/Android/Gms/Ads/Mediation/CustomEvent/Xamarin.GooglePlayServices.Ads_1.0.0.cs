@@ -454,19 +454,19 @@ namespace Android.Gms.Ads.Mediation {
 		/// TAG_FOR_CHILD_DIRECTED_TREATMENT_FALSE
 		/// </java-name>
 		[Register ("TAG_FOR_CHILD_DIRECTED_TREATMENT_FALSE")]
-		public const int TagForChildDirectedTreatmentFalse = (int) 0;
+		public const int TagForChildDirectedTreatmentFalse = 0;
 
 		/// <java-name>
 		/// TAG_FOR_CHILD_DIRECTED_TREATMENT_TRUE
 		/// </java-name>
 		[Register ("TAG_FOR_CHILD_DIRECTED_TREATMENT_TRUE")]
-		public const int TagForChildDirectedTreatmentTrue = (int) 1;
+		public const int TagForChildDirectedTreatmentTrue = 1;
 
 		/// <java-name>
 		/// TAG_FOR_CHILD_DIRECTED_TREATMENT_UNSPECIFIED
 		/// </java-name>
 		[Register ("TAG_FOR_CHILD_DIRECTED_TREATMENT_UNSPECIFIED")]
-		public const int TagForChildDirectedTreatmentUnspecified = (int) -1;
+		public const int TagForChildDirectedTreatmentUnspecified = -1;
 
 		internal MediationAdRequest () {}
 	}
