@@ -10,7 +10,7 @@ namespace Google.Ads {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads']/class[@name='AdRequest']/field[@name='LOGTAG']"
 		[global::Android.Runtime.Register ("LOGTAG")]
-		public const string Logtag = (string) "Ads";
+		public const string Logtag = "Ads";
 		static IntPtr TEST_EMULATOR_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads']/class[@name='AdRequest']/field[@name='TEST_EMULATOR']"
@@ -26,7 +26,7 @@ namespace Google.Ads {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads']/class[@name='AdRequest']/field[@name='VERSION']"
 		[global::Android.Runtime.Register ("VERSION")]
-		public const string Version = (string) "0.0.0";
+		public const string Version = "0.0.0";
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {

@@ -63,5 +63,5 @@ namespace Google.Ads.Mediation {
 			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
 			this.sender = sender;
 		}
-	} /* MediationInterstitialListenerImplementor */
+	} /* IMediationInterstitialListenerImplementor */
 }

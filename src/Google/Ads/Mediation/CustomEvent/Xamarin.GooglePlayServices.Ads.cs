@@ -624,19 +624,19 @@ namespace Google.Ads.Mediation {
 		/// Java passes the adapter and six arguments as raw handles, in the same order as the JNI
 		/// signature; each is wrapped with DoNotTransfer because the Java caller's frame owns them.
 		/// </summary>
-		static void n_RequestBannerAd_Lcom_google_ads_mediation_MediationBannerListener_Landroid_app_Activity_Lcom_google_ads_mediation_MediationServerParameters_Lcom_google_ads_AdSize_Lcom_google_ads_mediation_MediationAdRequest_Lcom_google_ads_mediation_NetworkExtras_ (IntPtr jnienv, IntPtr native__this, IntPtr native_x0, IntPtr native_x1, IntPtr native_x2, IntPtr native_x3, IntPtr native_x4, IntPtr native_x5)
+		static void n_RequestBannerAd_Lcom_google_ads_mediation_MediationBannerListener_Landroid_app_Activity_Lcom_google_ads_mediation_MediationServerParameters_Lcom_google_ads_AdSize_Lcom_google_ads_mediation_MediationAdRequest_Lcom_google_ads_mediation_NetworkExtras_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener, IntPtr native_activity, IntPtr native_serverParameters, IntPtr native_adSize, IntPtr native_mediationAdRequest, IntPtr native_networkExtras)
 		{
 			global::Google.Ads.Mediation.IMediationBannerAdapter __this = global::Java.Lang.Object.GetObject<global::Google.Ads.Mediation.IMediationBannerAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Google.Ads.Mediation.IMediationBannerListener p0 = global::Java.Lang.Object.GetObject<global::Google.Ads.Mediation.IMediationBannerListener> (native_x0, JniHandleOwnership.DoNotTransfer);
-			global::Android.App.Activity p1 = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_x1, JniHandleOwnership.DoNotTransfer);
-			// The third and sixth arguments are wrapped as plain Java.Lang.Object, so the managed
+			global::Google.Ads.Mediation.IMediationBannerListener listener = global::Java.Lang.Object.GetObject<global::Google.Ads.Mediation.IMediationBannerListener> (native_listener, JniHandleOwnership.DoNotTransfer);
+			global::Android.App.Activity activity = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_activity, JniHandleOwnership.DoNotTransfer);
+			// The server parameters and network extras are wrapped as plain Java.Lang.Object, so the managed
 			// RequestBannerAd receives them untyped.
-			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_x2, JniHandleOwnership.DoNotTransfer);
-			global::Google.Ads.AdSize p3 = global::Java.Lang.Object.GetObject<global::Google.Ads.AdSize> (native_x3, JniHandleOwnership.DoNotTransfer);
-			global::Google.Ads.Mediation.MediationAdRequest p4 = global::Java.Lang.Object.GetObject<global::Google.Ads.Mediation.MediationAdRequest> (native_x4, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object p5 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_x5, JniHandleOwnership.DoNotTransfer);
-			// Hands the wrapped arguments to the managed adapter in the order p0 to p5.
-			__this.RequestBannerAd (p0, p1, p2, p3, p4, p5);
+			global::Java.Lang.Object serverParameters = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_serverParameters, JniHandleOwnership.DoNotTransfer);
+			global::Google.Ads.AdSize adSize = global::Java.Lang.Object.GetObject<global::Google.Ads.AdSize> (native_adSize, JniHandleOwnership.DoNotTransfer);
+			global::Google.Ads.Mediation.MediationAdRequest mediationAdRequest = global::Java.Lang.Object.GetObject<global::Google.Ads.Mediation.MediationAdRequest> (native_mediationAdRequest, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object networkExtras = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_networkExtras, JniHandleOwnership.DoNotTransfer);
+			// Hands the wrapped arguments to the managed adapter in the order listener to networkExtras.
+			__this.RequestBannerAd (listener, activity, serverParameters, adSize, mediationAdRequest, networkExtras);
 		}
 		#pragma warning restore 0169
 		
