@@ -43,7 +43,7 @@ namespace Android.Gms.Ads.DoubleClick {
 
 		public IAppEventListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			// The class is kept as a global reference because the local one is deleted at once.
+			// The class is kept as a global reference, and the local one is deleted at once.
 			// Dispose zeroes the field after deleting it, so a second Dispose does not delete it
 			// again.
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);

@@ -11,7 +11,6 @@ using Android.Graphics;
 using Android.Media;
 
 namespace Android.Gms.Ads.DoubleClick {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.gms.ads.doubleclick']/interface[@name='OnCustomRenderedAdLoadedListener']"
 	public class CustomRenderedAdLoadedEventArgs : EventArgs {
 		/// <summary>
 		/// Holds the ad as given, including null; Ad only reads it back.
@@ -58,7 +57,7 @@ namespace Android.Gms.Ads.DoubleClick {
 		}
 
 		/// <summary>
-		/// True once every subscriber has been removed; passing null throws NullReferenceException.
+		/// True when no handler is subscribed; passing null throws NullReferenceException.
 		/// </summary>
 		internal static bool __IsEmpty (IOnCustomRenderedAdLoadedListenerImplementor value)
 		{

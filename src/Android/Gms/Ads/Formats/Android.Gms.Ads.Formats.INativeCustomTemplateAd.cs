@@ -34,8 +34,8 @@ namespace Android.Gms.Ads.Formats
 		global::System.Collections.Generic.IList<string> AvailableAssetNames {
 			// The JNI signature ()Ljava/util/List; describes a Java getter that takes no arguments
 			// and returns java.util.List, which the binding presents as IList<string>. The part
-			// after the colon names the handler method, its invoker type and the assembly
-			// Xamarin.GooglePlayServices.Ads that holds it. Going by the description above, the
+			// before the colon names the handler method; the part after it names its invoker type
+			// and the assembly Xamarin.GooglePlayServices.Ads that holds it. Going by the description above, the
 			// list holds only names the template marks as non-required.
 			[global::Android.Runtime.Register ("getAvailableAssetNames", "()Ljava/util/List;", "GetGetAvailableAssetNamesHandler:Android.Gms.Ads.Formats.INativeCustomTemplateAdInvoker, Xamarin.GooglePlayServices.Ads")]
 			get;
